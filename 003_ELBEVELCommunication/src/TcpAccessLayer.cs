@@ -49,7 +49,6 @@ namespace ELBEVEL.Communication
                 if (!((this._tcpSocket != null) && this._tcpSocket.Connected))
                 {
                     this._tcpSocket = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                    this._tcpSocket.ReceiveBufferSize = 2048;
                     this._tcpSocket.SendBufferSize = 2048;
                     this._tcpSocket.ReceiveTimeout = this._socketSendReceiveTimeout;
                     this._tcpSocket.SendTimeout = this._socketSendReceiveTimeout;
