@@ -12,13 +12,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.About;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using LORBETIA.Communication;
 using LORBETIA.Properties;
-using LORBETIA.Protocol.Configuration;
-using LORBETIA.Protocol.Constant;
-using LORBETIA.Protocol.Data;
-using LORBETIA.Protocol.Query;
-using LORBETIA.Protocol.Root;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using ELBEVEL.Communication;
@@ -107,16 +101,16 @@ namespace LORBETIA
 
         private bool ValidateRunTimeConfiguration()
         {
-            // The run-time rules are looser than the serial ones. Timeout type 0 needs an idle
-            // count, type 1 needs a non-blank duration, and the duration and packet size have no
+            // The run-time rules are looser than the serial ones. Timeout type 1 needs an idle
+            // count, type 2 needs a non-blank duration, and the duration and packet size have no
             // range checks.
             if (lue_RunTimeConfiguration_BaudRate.EditValue == null
                 || lue_RunTimeConfiguration_DataBit.EditValue == null
                 || lue_RunTimeConfiguration_Parity.EditValue == null
                 || lue_RunTimeConfiguration_StopBit.EditValue == null
                 || lue_RunTimeConfiguration_TimeOutType.EditValue == null
-                || (int.Parse(lue_RunTimeConfiguration_TimeOutType.EditValue.ToString()) == 0 && lue_RunTimeConfiguration_IdleCharacterCount.EditValue == null)
-                || (int.Parse(lue_RunTimeConfiguration_TimeOutType.EditValue.ToString()) == 1 &&
+                || (int.Parse(lue_RunTimeConfiguration_TimeOutType.EditValue.ToString()) == 1 && lue_RunTimeConfiguration_IdleCharacterCount.EditValue == null)
+                || (int.Parse(lue_RunTimeConfiguration_TimeOutType.EditValue.ToString()) == 2 &&
                     (txt_RunTimeConfiguration_Duration.Text.Trim() == null || txt_RunTimeConfiguration_Duration.Text.Trim() == ""))
                 || txt_RunTimeConfiguration_MaxPacketByteCount == null)
             {
@@ -128,10 +122,7 @@ namespace LORBETIA
                 _deviceConfigurationPackage._NewDeviceRunTimeData.databit = int.Parse(lue_RunTimeConfiguration_DataBit.EditValue.ToString());
                 _deviceConfigurationPackage._NewDeviceRunTimeData.parity = int.Parse(lue_RunTimeConfiguration_Parity.EditValue.ToString());
                 _deviceConfigurationPackage._NewDeviceRunTimeData.stopBits = int.Parse(lue_RunTimeConfiguration_StopBit.EditValue.ToString());
-                // receiveCompleteType first gets the raw lookup value as text. The switch below
-                // overwrites it only when idletype is 1 or 2, and this method never assigns
-                // idletype.
-                _deviceConfigurationPackage._NewDeviceRunTimeData.receiveCompleteType = lue_RunTimeConfiguration_TimeOutType.EditValue.ToString();
+                _deviceConfigurationPackage._NewDeviceRunTimeData.idletype = int.Parse(lue_RunTimeConfiguration_TimeOutType.EditValue.ToString());
                 _deviceConfigurationPackage._NewDeviceRunTimeData.serialIdleChar = int.Parse(lue_RunTimeConfiguration_IdleCharacterCount.EditValue.ToString());
                 _deviceConfigurationPackage._NewDeviceRunTimeData.duration = int.Parse(txt_RunTimeConfiguration_Duration.Text);
                 _deviceConfigurationPackage._NewDeviceRunTimeData.maxPacketLength = int.Parse(txt_RunTimeConfiguration_MaxPacketByteCount.Text);
@@ -366,19 +357,19 @@ namespace LORBETIA
             {
                 ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2",
                                 "SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
-                // The value is the text after the first "(" with every ")" removed. For example,
+                // The value is the text after the last "(" with every ")" removed. For example,
                 // "USB Serial Port (COM3)" becomes "COM3".
                 foreach (ManagementObject queryObj in searcher.Get())
                     lstComPorts.Add(new LookUpEditItemInfo<string>
                     {
                         Name = queryObj["Caption"].ToString(),
-                        Value = queryObj["Caption"].ToString().Substring(queryObj["Caption"].ToString().IndexOf("(") + 1).Replace(")", "").Trim()
+                        Value = queryObj["Caption"].ToString().Substring(queryObj["Caption"].ToString().LastIndexOf("(") + 1).Replace(")", "").Trim()
                     });
             }
-            catch (ManagementException)
+            catch (Exception ex) when (ex is ManagementException || ex is NotImplementedException)
             {
-                // If the WMI query fails, the list falls back to COM1 through COM255 without
-                // checking which ports exist.
+                // If the WMI query fails, or WMI is missing (Mono throws NotImplementedException),
+                // the list falls back to COM1 through COM255 without checking which ports exist.
                 for (int i = 1; i < 256; i++)
                     lstComPorts.Add(new LookUpEditItemInfo<string>
                     {
@@ -472,6 +463,155 @@ namespace LORBETIA
             // build date cannot be parsed.
             txt_DeviceInformation_CompilerVersion.Text = _deviceConfigurationPackage._DeviceInfo.production.compilerVer;
             
+        }
+
+
+        /// <summary>
+        /// Shows the wait form unless it is already up.
+        /// </summary>
+        private void ShowWaitForm()
+        {
+            if (!waitScreenManager.IsSplashFormVisible)
+            {
+                waitScreenManager.ShowWaitForm();
+            }
+        }
+
+        /// <summary>
+        /// Closes the wait form, if it is up, after the given closing delay, so it may be called
+        /// any number of times.
+        /// </summary>
+        private void HideWaitForm(int milliseconds = 0)
+        {
+            if (waitScreenManager.IsSplashFormVisible)
+            {
+                waitScreenManager.ClosingDelay = milliseconds;
+                waitScreenManager.CloseWaitForm();
+            }
+        }
+
+        /// <summary>
+        /// Re-applies the active language's text: the control's Name plus "_Text" for groups,
+        /// labels, buttons and pages, plus "_Caption" for bar items.
+        /// </summary>
+        private void LocalizeForm()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = Program.AppCultureInfo;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = Program.AppCultureInfo;
+
+            this.Text = Program.AppActiveLanguage.GetLocalizedString("FrmElbevelApp_Text");
+
+            ribbonPageMainMenu.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonPageMainMenu.Name + "_Text");
+            ribbonGroupOperation.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonGroupOperation.Name + "_Text");
+            ribbonGroupInformation.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonGroupInformation.Name + "_Text");
+            ribbonGroupConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonGroupConfiguration.Name + "_Text");
+            ribbonGroupAbout.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonGroupAbout.Name + "_Text");
+
+            ribbonButtonConnection_Disconnect2.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonButtonConnection_Disconnect2.Name + "_Caption");
+            ribbonButtonConnection_Read.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonButtonConnection_Read.Name + "_Caption");
+            ribbonButtonConnection_Write.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonButtonConnection_Write.Name + "_Caption");
+            ribbonCheckButtonInformation_DeviceInformation.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonInformation_DeviceInformation.Name + "_Caption");
+            ribbonCheckButtonOperation_SerialConfiguration.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonOperation_SerialConfiguration.Name + "_Caption");
+            ribbonCheckButtonOperation_NetworkConfiguration.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonOperation_NetworkConfiguration.Name + "_Caption");
+            ribbonCheckButtonOperation_RunTimeConfiguration.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonOperation_RunTimeConfiguration.Name + "_Caption");
+            ribbonCheckButtonOperation_SecurityConfiguration.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonOperation_SecurityConfiguration.Name + "_Caption");
+            ribbonButtonAbout_About.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonButtonAbout_About.Name + "_Caption");
+
+            tabPageGroupControl_Connection1.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_Connection1.Name + "_Text");
+            lbl_Connection_ConnectionTypeSelectionDescription.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_ConnectionTypeSelectionDescription.Name + "_Text");
+            btn_Connection_ConnectWithSerial.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_ConnectWithSerial.Name + "_Text");
+            btn_Connection_ConnectWithGprs.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_ConnectWithGprs.Name + "_Text");
+            tabPageGroupControl_Connection2.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_Connection2.Name + "_Text");
+            lbl_Connection_SerialConnectionDescription.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_SerialConnectionDescription.Name + "_Text");
+            lbl_Connection_ComPort.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_ComPort.Name + "_Text");
+            btn_Connection_SerialConnect.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_SerialConnect.Name + "_Text");
+            btn_Connection_SerialGoBack.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_SerialGoBack.Name + "_Text");
+            tabPageGroupControl_Connection3.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_Connection3.Name + "_Text");
+            lbl_Connection_GprsConnectionDescription.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_GprsConnectionDescription.Name + "_Text");
+            lbl_Connection_IPAddress.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_IPAddress.Name + "_Text");
+            lbl_Connection_Port.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_Port.Name + "_Text");
+            lbl_Connection_Password.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_Password.Name + "_Text");
+            btn_Connection_GprsConnect.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_GprsConnect.Name + "_Text");
+            btn_Connection_GprsGoBack.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_GprsGoBack.Name + "_Text");
+
+            tabPageGroupControl_DeviceInformation.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_DeviceInformation.Name + "_Text");
+            lbl_DeviceInformation_ProductInfoTitle.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_ProductInfoTitle.Name + "_Text");
+            lbl_DeviceInformation_ProductionInfoTitle.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_ProductionInfoTitle.Name + "_Text");
+            lbl_DeviceInformation_CompanyName.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_CompanyName.Name + "_Text");
+            lbl_DeviceInformation_DeviceName.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_DeviceName.Name + "_Text");
+            lbl_DeviceInformation_SerialNumber.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_SerialNumber.Name + "_Text");
+            lbl_DeviceInformation_OrderNumber.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_OrderNumber.Name + "_Text");
+            lbl_DeviceInformation_FirmwareVersion.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_FirmwareVersion.Name + "_Text");
+            lbl_DeviceInformation_HardwareVersion.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_HardwareVersion.Name + "_Text");
+            lbl_DeviceInformation_BuildDate.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_BuildDate.Name + "_Text");
+            lbl_DeviceInformation_BuildTime.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_BuildTime.Name + "_Text");
+            lbl_DeviceInformation_CompilerVersion.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_CompilerVersion.Name + "_Text");
+            lbl_NetworkConfiguration_MacAddress.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_MacAddress.Name + "_Text");
+            linkLbl_DeviceInformation_FirmwareUpdate.Text = Program.AppActiveLanguage.GetLocalizedString(linkLbl_DeviceInformation_FirmwareUpdate.Name + "_Text");
+
+            tabPageGroupControl_SerialConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_SerialConfiguration.Name + "_Text");
+            gb_SerialConfiguration_PortSettings.Text = Program.AppActiveLanguage.GetLocalizedString(gb_SerialConfiguration_PortSettings.Name + "_Text");
+            lbl_SerialConfiguration_BaudRate.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SerialConfiguration_BaudRate.Name + "_Text");
+            lbl_SerialConfiguration_DataBit.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SerialConfiguration_DataBit.Name + "_Text");
+            lbl_SerialConfiguration_Parity.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SerialConfiguration_Parity.Name + "_Text");
+            lbl_SerialConfiguration_StopBit.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SerialConfiguration_StopBit.Name + "_Text");
+            gb_SerialConfiguration_DataPacketSettings.Text = Program.AppActiveLanguage.GetLocalizedString(gb_SerialConfiguration_DataPacketSettings.Name + "_Text");
+            lbl_SerialConfiguration_TimeOutType.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SerialConfiguration_TimeOutType.Name + "_Text");
+            lbl_SerialConfiguration_MaxPacketByteCount.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SerialConfiguration_MaxPacketByteCount.Name + "_Text");
+
+            tabPageGroupControl_NetworkConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_NetworkConfiguration.Name + "_Text");
+            lbl_NetworkConfiguration_IpAddress.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_IpAddress.Name + "_Text");
+            lbl_NetworkConfiguration_GatewayAddress.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_GatewayAddress.Name + "_Text");
+            lbl_NetworkConfiguration_SubnetMask.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_SubnetMask.Name + "_Text");
+            lbl_NetworkConfiguration_WebserverPort.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_WebserverPort.Name + "_Text");
+            lbl_NetworkConfiguration_ConfigurationPort.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_ConfigurationPort.Name + "_Text");
+
+            tabPageGroupControl_RunTimeConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_RunTimeConfiguration.Name + "_Text");
+            gb_RunTimeConfiguration_PortSettings.Text = Program.AppActiveLanguage.GetLocalizedString(gb_RunTimeConfiguration_PortSettings.Name + "_Text");
+            lbl_RunTimeConfiguration_BaudRate.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_RunTimeConfiguration_BaudRate.Name + "_Text");
+            lbl_RunTimeConfiguration_DataBit.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_RunTimeConfiguration_DataBit.Name + "_Text");
+            lbl_RunTimeConfiguration_Parity.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_RunTimeConfiguration_Parity.Name + "_Text");
+            lbl_RunTimeConfiguration_StopBit.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_RunTimeConfiguration_StopBit.Name + "_Text");
+            gb_RunTimeConfiguration_DataPacketSettings.Text = Program.AppActiveLanguage.GetLocalizedString(gb_RunTimeConfiguration_DataPacketSettings.Name + "_Text");
+            lbl_RunTimeConfiguration_TimeOutType.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_RunTimeConfiguration_TimeOutType.Name + "_Text");
+            lbl_RunTimeConfiguration_MaxPacketByteCount.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_RunTimeConfiguration_MaxPacketByteCount.Name + "_Text");
+            btn_RunTimeConfiguration_Apply.Text = Program.AppActiveLanguage.GetLocalizedString(btn_RunTimeConfiguration_Apply.Name + "_Text");
+
+            tabPageGroupControl_SecurityConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_SecurityConfiguration.Name + "_Text");
+            lbl_SecurityConfiguration_Password.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SecurityConfiguration_Password.Name + "_Text");
+            lbl_SecurityConfiguration_PasswordAgain.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SecurityConfiguration_PasswordAgain.Name + "_Text");
+
+            btn_statusBarDropDown_SelectLanguage.Caption = Program.AppActiveLanguage.GetLocalizedString(btn_statusBarDropDown_SelectLanguage.Name + "_Caption");
+            lbl_statusBarLabel_ConnectionStatusLabel.Caption = Program.AppActiveLanguage.GetLocalizedString(lbl_statusBarLabel_ConnectionStatusLabel.Name + "_Caption");
+
+            // The status text follows the link: an open serial port or a TCP session counts as
+            // connected.
+            if (_connectionType == EnumConnectionTypes.Serial)
+            {
+                SetConnectionStatusInStatusBar(_serialConnection != null && _serialConnection.IsConnected());
+            }
+            else
+            {
+                SetConnectionStatusInStatusBar(_connectionType == EnumConnectionTypes.TcpIpClientMode);
+            }
+
+            lue_Connection_ComPort.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_SerialConfiguration_BaudRate.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_SerialConfiguration_DataBit.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_SerialConfiguration_Parity.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_SerialConfiguration_StopBit.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_SerialConfiguration_TimeOutType.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_SerialConfiguration_IdleCharacterCount.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_RunTimeConfiguration_BaudRate.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_RunTimeConfiguration_DataBit.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_RunTimeConfiguration_Parity.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_RunTimeConfiguration_StopBit.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_RunTimeConfiguration_TimeOutType.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_RunTimeConfiguration_IdleCharacterCount.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+
+            // The labels beside the time-out type follow the chosen type.
+            lue_SerialConfiguration_TimeOutType_EditValueChanged(this, EventArgs.Empty);
+            lue_RunTimeConfiguration_TimeOutType_EditValueChanged(this, EventArgs.Empty);
         }
 
         #endregion

@@ -71,6 +71,80 @@ namespace LORBETIA
             }
         }
 
+        /// <summary>
+        /// Handles the Click event of the btn_RunTimeConfiguration_Apply control: writes the
+        /// run-time page over the current link.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
+        private void btn_RunTimeConfiguration_Apply_Click(object sender, EventArgs e)
+        {
+            if (!ValidateRunTimeConfiguration())
+            {
+                WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_ValidateSerialConfiguration"), "");
+                return;
+            }
+
+            ShowWaitForm();
+
+            if (_connectionType == EnumConnectionTypes.Serial)
+            {
+                SerialRunTimeWrite();
+            }
+            else if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
+            {
+                try
+                {
+                    _tcpConnection = new ELBEVEL.Communication.TcpAccessLayer(IPAddress.Parse(txt_Connection_IPAddress.Text), int.Parse(txt_Connection_Port.Text));
+                    if (_tcpConnection.Connect())
+                    {
+                        TCPRunTimeWrite();
+                    }
+                }
+                catch (Exception ax)
+                {
+                    HideWaitForm(1000);
+                    WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ax.Message), "");
+                    Disconnect();
+                }
+            }
+
+            HideWaitForm(1000);
+        }
+
+        /// <summary>
+        /// Handles the EditValueChanged event of the lue_SerialConfiguration_TimeOutType control:
+        /// "idle" (1) uses the idle character count, "time" (2) the duration and the maximum
+        /// packet length. The count and the duration share one place and one label.
+        /// </summary>
+        private void lue_SerialConfiguration_TimeOutType_EditValueChanged(object sender, EventArgs e)
+        {
+            bool time = lue_SerialConfiguration_TimeOutType.EditValue != null && int.Parse(lue_SerialConfiguration_TimeOutType.EditValue.ToString()) == 2;
+
+            lue_SerialConfiguration_IdleCharacterCount.Visible = !time;
+            lue_SerialConfiguration_IdleCharacterCount.Enabled = lue_SerialConfiguration_TimeOutType.EditValue != null && !time;
+            txt_SerialConfiguration_Duration.Visible = time;
+            txt_SerialConfiguration_Duration.Enabled = time;
+            txt_SerialConfiguration_MaxPacketByteCount.Enabled = time;
+            lbl_SerialConfiguration_IdeleCharacterCountOrDuration.Text = Program.AppActiveLanguage.GetLocalizedString(time ? "lbl_SerialConfiguration_Duration_Text" : "lbl_SerialConfiguration_IdeleCharacterCount_Text");
+        }
+
+        /// <summary>
+        /// Handles the EditValueChanged event of the lue_RunTimeConfiguration_TimeOutType control,
+        /// as the serial page does.
+        /// </summary>
+        private void lue_RunTimeConfiguration_TimeOutType_EditValueChanged(object sender, EventArgs e)
+        {
+            bool time = lue_RunTimeConfiguration_TimeOutType.EditValue != null && int.Parse(lue_RunTimeConfiguration_TimeOutType.EditValue.ToString()) == 2;
+
+            lue_RunTimeConfiguration_IdleCharacterCount.Visible = !time;
+            lue_RunTimeConfiguration_IdleCharacterCount.Enabled = lue_RunTimeConfiguration_TimeOutType.EditValue != null && !time;
+            txt_RunTimeConfiguration_Duration.Visible = time;
+            txt_RunTimeConfiguration_Duration.Enabled = time;
+            txt_RunTimeConfiguration_MaxPacketByteCount.Enabled = time;
+            lbl_RunTimeConfiguration_IdeleCharacterCountOrDuration.Text = Program.AppActiveLanguage.GetLocalizedString(time ? "lbl_SerialConfiguration_Duration_Text" : "lbl_SerialConfiguration_IdeleCharacterCount_Text");
+        }
+
 
         /// <summary>
         /// Handles the ItemClick event of the ribbonCheckButtonInformation_DeviceInformation control.
@@ -329,6 +403,27 @@ namespace LORBETIA
         }
 
         /// <summary>
+        /// Handles the KeyDown event of the tabControlMain control: the tab headers are hidden, so
+        /// the keyboard may not switch pages either (Ctrl+Tab, Ctrl+PageUp, Ctrl+PageDown).
+        /// </summary>
+        private void tabControlMain_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && (e.KeyCode == Keys.Tab || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown))
+            {
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// Handles the LinkClicked event of the linkLbl_DeviceInformation_FirmwareUpdate control:
+        /// the firmware is not updated from this program, so the link only says so.
+        /// </summary>
+        private void linkLbl_DeviceInformation_FirmwareUpdate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            WinHelper.ShowMessageBoxInformation(Program.AppActiveLanguage.GetLocalizedString("MSG_INFO_FirmwareUpdate"), "");
+        }
+
+        /// <summary>
         /// Loads the language box.
         /// </summary>
         private void LoadLanguageBox()
@@ -352,6 +447,17 @@ namespace LORBETIA
                 btn_statusBarDropDown_SelectLanguage.LinksPersistInfo.Add(new LinkPersistInfo(langBarItem));
 
             }
+        }
+
+        /// <summary>
+        /// Handles the ItemClick event of a language button: its Hint holds the language code.
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">The <see cref="ItemClickEventArgs"/> instance containing the event data.</param>
+        private void btn_statusBarButton_LanguageButton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Program.SetLanguage(e.Item.Hint);
+            LocalizeForm();
         }
     }
 }

@@ -1,4 +1,3 @@
-using AraclarKutuphanesi;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -7,10 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 using LORBETIA.Protocol;
 using ELBEVEL.Communication;
-using static ELBEVEL.Class;
-using static JALMEDEX.Class;
-using static LORBETIA.Class;
-using static LORBETIA.JALMEDEX_Class;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Ribbon;
 

@@ -10,8 +10,6 @@ namespace LORBETIA
     using JALMEDEX.Protocol;
     using GIO.Communication;
     using LORBETIA.Communication;
-    using LORBETIA.Communication.ExternalMessage.Base.Request;
-    using LORBETIA.Communication.ExternalMessage.Base.Response;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -27,7 +27,7 @@ namespace LORBETIA
         #region REGULAR EXPRESSION
 
         // Ip Address Regex
-        private Regex IpAddressRegex = new Regex("(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)");
+        private Regex IpAddressRegex = new Regex("^(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)$");
 
         #endregion
 
@@ -251,6 +251,14 @@ namespace LORBETIA
             }
         }
 
+        /// <summary>
+        /// Asks the user to confirm leaving the program, unless force is set; true means leave.
+        /// </summary>
+        private bool ExitApplication(bool force)
+        {
+            return force || WinHelper.ShowMessageBoxQuestion(Program.AppActiveLanguage.GetLocalizedString("MSG_ASK_ExitApplication"), "");
+        }
+
         #endregion
 
         #region CONNECTION
@@ -456,10 +464,7 @@ namespace LORBETIA
             {
                 byte[] readBuffer = null;
 
-                // The runtime write is gated on HasAnyChanges, not RunTimeHasAnyChanges as in the
-                // TCP runtime path, so the runtime block is only sent when the general change flag
-                // is set.
-                if (_deviceConfigurationPackage.HasAnyChanges())
+                if (_deviceConfigurationPackage.RunTimeHasAnyChanges())
                 {
                     readBuffer = _serialConnection.SendRequest(_deviceConfigurationPackage.GetWriteRunTimeConfigurationCommandBytes(), -1);
 
@@ -594,9 +599,8 @@ namespace LORBETIA
             {
                 byte[] readBuffer = null;
 
-                // This path checks RunTimeHasAnyChanges, while the serial runtime path checks
-                // HasAnyChanges; when the flag is false no write is sent but the save command
-                // still goes out.
+                // When RunTimeHasAnyChanges is false no write is sent but the save command still
+                // goes out.
                 if (_deviceConfigurationPackage.RunTimeHasAnyChanges())
                 {
                     readBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetWriteRunTimeConfigurationCommandBytes(LORBETIA.Properties.Settings.Default.Connection_Password, txt_Connection_IPAddress.Text + ":" + txt_Connection_Port.Text), -1);

@@ -21,9 +21,6 @@ using System.Net.Sockets;
 using System.Threading;
 using System.IO;
 using System.Text.RegularExpressions;
-using GIO.Communication;
-using LORBETIA.Communication;
-using LORBETIA.Protocol;
 using System.Net.NetworkInformation;
 using LORBETIA.Properties;
 using Settings = LORBETIA.Properties.Settings;
@@ -302,6 +299,7 @@ namespace LORBETIA
             _deviceNetworkPackage = new NetworkConfigurationPackage();
             _deviceInformationPackage = new DeviceInformationPackage();
             _deviceGatewayPackage = new GatewayConfigurationPackage();            
+            _deviceSecurityPackage = new SecurityConfigurationPackage();
 
             LoadComPorts();
             LoadLookUpEditControls();
@@ -337,6 +335,21 @@ namespace LORBETIA
             if ((_connectionTimeoutTimer != null) && _connectionTimeoutTimer.Enabled)
             {
                 _connectionTimeoutTimer.Stop();
+            }
+        }
+
+        /// <summary>
+        /// Counts the Ethernet session down in the status bar (mm:ss) and disconnects at zero;
+        /// Disconnect resets and stops the countdown.
+        /// </summary>
+        private void _connectionTimeoutTimer_Tick(object sender, EventArgs e)
+        {
+            _connectionTimeoutSeconds--;
+            lbl_statusBarLabel_GprsConnectionDisconnectWaitTimeout.Caption = TimeSpan.FromSeconds(_connectionTimeoutSeconds).ToString(@"mm\:ss");
+
+            if (_connectionTimeoutSeconds <= 0)
+            {
+                Disconnect();
             }
         }
 
@@ -496,10 +509,10 @@ namespace LORBETIA
                     });
                 }
             }
-            catch (ManagementException)
+            catch (Exception ex) when (ex is ManagementException || ex is NotImplementedException)
             {
-                // If WMI fails, COM1 through COM255 are offered so a port can still be chosen.
-                // Other exception types are not caught here.
+                // If WMI fails, or is missing (Mono throws NotImplementedException), COM1 through
+                // COM255 are offered so a port can still be chosen.
                 for (int i = 1; i < 256; i++)
                 {
                     list.Add(new LookUpEditItemInfo<string>

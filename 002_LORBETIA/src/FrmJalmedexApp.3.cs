@@ -553,6 +553,26 @@ namespace LORBETIA
 			tabControlGatewayConfiguration.SelectedTabPageIndex = 1;
 			btnGatewayConfiguration_ServerMode.Checked = false;
 		}
+
+		/// <summary>
+		/// The tab headers are hidden, so the keyboard may not switch pages either (Ctrl+Tab,
+		/// Ctrl+PageUp, Ctrl+PageDown).
+		/// </summary>
+		private void tabControlMain_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.Control && (e.KeyCode == Keys.Tab || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown))
+			{
+				e.Handled = true;
+			}
+		}
+
+		/// <summary>
+		/// The firmware is not updated from this program, so the link only says so.
+		/// </summary>
+		private void linkLbl_DeviceInformation_FirmwareUpdate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			WinHelper.ShowMessageBoxInformation(Program.AppActiveLanguage.GetLocalizedString("MSG_INFO_FirmwareUpdate"), "");
+		}
 		#endregion [ Handling Tab Control Events ]
 
 		private void LoadLanguageBox()
@@ -576,5 +596,141 @@ namespace LORBETIA
 				btn_statusBarDropDown_SelectLanguage.LinksPersistInfo.Add(new DevExpress.XtraBars.LinkPersistInfo(button));
 			}
 		}
+
+		/// <summary>
+		/// The clicked language button holds its language code in Hint.
+		/// </summary>
+		private void btn_statusBarButton_LanguageButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+		{
+			Program.SetLanguage(e.Item.Hint);
+			LocalizeForm();
+		}
+
+        /// <summary>
+        /// Re-applies the active language's text: the control's Name plus "_Text" for groups,
+        /// labels and buttons, plus "_Caption" for bar items.
+        /// </summary>
+        private void LocalizeForm()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = Program.AppCultureInfo;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = Program.AppCultureInfo;
+
+            this.Text = Program.AppActiveLanguage.GetLocalizedString("FrmJalmedexApp_Text");
+            ribbonPageMainMenu.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonPageMainMenu.Name + "_Text");
+            ribbonGroupOperation.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonGroupOperation.Name + "_Text");
+            ribbonGroupInformation.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonGroupInformation.Name + "_Text");
+            ribbonGroupConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonGroupConfiguration.Name + "_Text");
+            ribbonGroupAbout.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonGroupAbout.Name + "_Text");
+
+            ribbonButtonConnection_Disconnect2.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonButtonConnection_Disconnect2.Name + "_Caption");
+            ribbonButtonConnection_Read.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonButtonConnection_Read.Name + "_Caption");
+            ribbonButtonConnection_Write.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonButtonConnection_Write.Name + "_Caption");
+            ribbonCheckButtonInformation_DeviceInformation.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonInformation_DeviceInformation.Name + "_Caption");
+            ribbonCheckButtonOperation_SerialConfiguration.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonOperation_SerialConfiguration.Name + "_Caption");
+            ribbonCheckButtonOperation_NetworkConfiguration.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonOperation_NetworkConfiguration.Name + "_Caption");
+            ribbonCheckButtonOperation_GatewayConfiguration.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonOperation_GatewayConfiguration.Name + "_Caption");
+            ribbonCheckButtonOperation_SecurityConfiguration.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonOperation_SecurityConfiguration.Name + "_Caption");
+            ribbonButtonAbout_About.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonButtonAbout_About.Name + "_Caption");
+
+            tabPageGroupControl_Connection1.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_Connection1.Name + "_Text");
+            lbl_Connection_ConnectionTypeSelectionDescription.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_ConnectionTypeSelectionDescription.Name + "_Text");
+            btn_Connection_ConnectWithSerial.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_ConnectWithSerial.Name + "_Text");
+            btn_Connection_ConnectWithGprs.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_ConnectWithGprs.Name + "_Text");
+
+            tabPageGroupControl_Connection2.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_Connection2.Name + "_Text");
+            lbl_Connection_SerialConnectionDescription.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_SerialConnectionDescription.Name + "_Text");
+            lbl_Connection_ComPort.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_ComPort.Name + "_Text");
+            btn_Connection_SerialConnect.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_SerialConnect.Name + "_Text");
+            btn_Connection_SerialGoBack.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_SerialGoBack.Name + "_Text");
+
+            tabPageGroupControl_Connection3.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_Connection3.Name + "_Text");
+            lbl_Connection_GprsConnectionDescription.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_GprsConnectionDescription.Name + "_Text");
+            lbl_Connection_IPAddress.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_IPAddress.Name + "_Text");
+            lbl_Connection_Port.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_Port.Name + "_Text");
+            lbl_Connection_Password.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_Password.Name + "_Text");
+            btn_Connection_GprsConnect.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_GprsConnect.Name + "_Text");
+            btn_Connection_GprsGoBack.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_GprsGoBack.Name + "_Text");
+
+            tabPageGroupControl_DeviceInformation.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_DeviceInformation.Name + "_Text");
+            lbl_DeviceInformation_ProductInfoTitle.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_ProductInfoTitle.Name + "_Text");
+            lbl_DeviceInformation_ProductionInfoTitle.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_ProductionInfoTitle.Name + "_Text");
+            lbl_DeviceInformation_CompanyName.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_CompanyName.Name + "_Text");
+            lbl_DeviceInformation_DeviceName.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_DeviceName.Name + "_Text");
+            lbl_DeviceInformation_SerialNumber.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_SerialNumber.Name + "_Text");
+            lbl_DeviceInformation_OrderNumber.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_OrderNumber.Name + "_Text");
+            lbl_DeviceInformation_FirmwareVersion.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_FirmwareVersion.Name + "_Text");
+            lbl_DeviceInformation_HardwareVersion.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_HardwareVersion.Name + "_Text");
+            lbl_DeviceInformation_BuildDate.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_BuildDate.Name + "_Text");
+            lbl_DeviceInformation_BuildTime.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_BuildTime.Name + "_Text");
+            linkLbl_DeviceInformation_FirmwareUpdate.Text = Program.AppActiveLanguage.GetLocalizedString(linkLbl_DeviceInformation_FirmwareUpdate.Name + "_Text");
+
+            tabPageGroupControl_SerialConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_SerialConfiguration.Name + "_Text");
+            lbl_SerialConfiguration_BaudRate.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SerialConfiguration_BaudRate.Name + "_Text");
+            lbl_SerialConfiguration_Parity.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SerialConfiguration_Parity.Name + "_Text");
+            lbl_SerialConfiguration_StopBit.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SerialConfiguration_StopBit.Name + "_Text");
+
+            tabPageGroupControl_NetworkConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_NetworkConfiguration.Name + "_Text");
+            lbl_NetworkConfiguration_UseDhcp.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_UseDhcp.Name + "_Text");
+            lbl_NetworkConfiguration_UsePing.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_UsePing.Name + "_Text");
+            lbl_NetworkConfiguration_IpAddress.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_IpAddress.Name + "_Text");
+            lbl_NetworkConfiguration_GatewayAddress.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_GatewayAddress.Name + "_Text");
+            lbl_NetworkConfiguration_SubnetMask.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_SubnetMask.Name + "_Text");
+            lbl_NetworkConfiguration_WebserverPort.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_WebserverPort.Name + "_Text");
+            lbl_NetworkConfiguration_MacAddress.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_MacAddress.Name + "_Text");
+            lbl_NetworkConfiguration_CurrentIpAddress.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_CurrentIpAddress.Name + "_Text");
+            lbl_NetworkConfiguration_CurrentGatewayAddress.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_CurrentGatewayAddress.Name + "_Text");
+            lbl_NetworkConfiguration_CurrentSubnetMask.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_NetworkConfiguration_CurrentSubnetMask.Name + "_Text");
+
+            tabPageGroupControl_GatewayConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_GatewayConfiguration.Name + "_Text");
+            lbl_GatewayConfiguration_RunningMode.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_RunningMode.Name + "_Text");
+            btnGatewayConfiguration_ServerMode.Text = Program.AppActiveLanguage.GetLocalizedString(btnGatewayConfiguration_ServerMode.Name + "_Text");
+            btnGatewayConfiguration_ClientMode.Text = Program.AppActiveLanguage.GetLocalizedString(btnGatewayConfiguration_ClientMode.Name + "_Text");
+
+            lbl_GatewayConfiguration_SMRequestPropertiesTitle.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_SMRequestPropertiesTitle.Name + "_Text");
+            lbl_GatewayConfiguration_SMRequestPhysicalPort.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_SMRequestPhysicalPort.Name + "_Text");
+            lbl_GatewayConfiguration_SMRequestProtocol.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_SMRequestProtocol.Name + "_Text");
+            lbl_GatewayConfiguration_SMRequestPort.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_SMRequestPort.Name + "_Text");
+            lbl_GatewayConfiguration_SMRequestTimeout.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_SMRequestTimeout.Name + "_Text");
+            lbl_GatewayConfiguration_SMResponsePropertiesTitle.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_SMResponsePropertiesTitle.Name + "_Text");
+            lbl_GatewayConfiguration_SMResponsePhysicalPort.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_SMResponsePhysicalPort.Name + "_Text");
+            lbl_GatewayConfiguration_SMResponseProtocol.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_SMResponseProtocol.Name + "_Text");
+            lbl_GatewayConfiguration_SMResponseTimeout.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_SMResponseTimeout.Name + "_Text");
+            lbl_GatewayConfiguration_SMValidateModBusData.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_SMValidateModBusData.Name + "_Text");
+
+            lbl_GatewayConfiguration_CMRequestPropertiesTitle.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_CMRequestPropertiesTitle.Name + "_Text");
+            lbl_GatewayConfiguration_CMRequestPhysicalPort.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_CMRequestPhysicalPort.Name + "_Text");
+            lbl_GatewayConfiguration_CMRequestProtocol.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_CMRequestProtocol.Name + "_Text");
+            lbl_GatewayConfiguration_CMRequestTimeout.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_CMRequestTimeout.Name + "_Text");
+            lbl_GatewayConfiguration_CMResponsePropertiesTitle.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_CMResponsePropertiesTitle.Name + "_Text");
+            lbl_GatewayConfiguration_CMResponsePhysicalPort.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_CMResponsePhysicalPort.Name + "_Text");
+            lbl_GatewayConfiguration_CMResponseProtocol.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_CMResponseProtocol.Name + "_Text");
+            lbl_GatewayConfiguration_CMResponseTargetIp.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_CMResponseTargetIp.Name + "_Text");
+            lbl_GatewayConfiguration_CMResponsePort.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_CMResponsePort.Name + "_Text");
+            lbl_GatewayConfiguration_CMResponseTimeout.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_CMResponseTimeout.Name + "_Text");
+            lbl_GatewayConfiguration_CMValidateModBusData.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_CMValidateModBusData.Name + "_Text");
+
+            tabPageGroupControl_SecurityConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_SecurityConfiguration.Name + "_Text");
+            lbl_SecurityConfiguration_Password.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SecurityConfiguration_Password.Name + "_Text");
+            lbl_SecurityConfiguration_PasswordAgain.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SecurityConfiguration_PasswordAgain.Name + "_Text");
+
+            btn_statusBarDropDown_SelectLanguage.Caption = Program.AppActiveLanguage.GetLocalizedString(btn_statusBarDropDown_SelectLanguage.Name + "_Caption");
+            lbl_statusBarLabel_ConnectionStatusLabel.Caption = Program.AppActiveLanguage.GetLocalizedString(lbl_statusBarLabel_ConnectionStatusLabel.Name + "_Caption");
+            lbl_statusBarLabel_GprsConnectionDisconnectWaitTimeoutTitle.Caption = Program.AppActiveLanguage.GetLocalizedString(lbl_statusBarLabel_GprsConnectionDisconnectWaitTimeoutTitle.Name + "_Caption");
+            // The status text is built again in the new language.
+            SetConnectionStatusInStatusBar(_connectionType != EnumConnectionTypes.None && _jalmedexConnection.IsConnected());
+
+            lue_Connection_ComPort.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_SerialConfiguration_BaudRate.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_SerialConfiguration_Parity.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_SerialConfiguration_StopBit.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_GatewayConfiguration_SMRequestProtocol.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_GatewayConfiguration_SMResponseProtocol.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_GatewayConfiguration_SMRequestTimeoutUnit.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_GatewayConfiguration_SMResponseTimeoutUnit.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_GatewayConfiguration_CMRequestProtocol.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_GatewayConfiguration_CMResponseProtocol.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_GatewayConfiguration_CMRequestTimeoutUnit.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_GatewayConfiguration_CMResponseTimeoutUnit.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+        }
 	}
 }

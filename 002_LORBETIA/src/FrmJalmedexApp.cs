@@ -69,6 +69,14 @@ namespace LORBETIA
                 catch (Exception) { }
             }
         }
+
+        /// <summary>
+        /// Asks the user to confirm leaving the program, unless force is set; true means leave.
+        /// </summary>
+        private bool ExitApplication(bool force)
+        {
+            return force || WinHelper.ShowMessageBoxQuestion(Program.AppActiveLanguage.GetLocalizedString("MSG_ASK_ExitApplication"), "");
+        }
         #endregion Constructors, Destructors, Finalizers
         #region Fields (Private)
 
@@ -110,8 +118,6 @@ namespace LORBETIA
         System.Drawing.Image imgServerMode = null;
 
         System.Drawing.Image imgClientMode = null;
-
-        private System.ComponentModel.IContainer components = null;
 
 #endregion Fields (Private)
         #region Controls
@@ -639,8 +645,9 @@ namespace LORBETIA
                     WriteGatewayConfiguration();
                 }
 
-                // Write configured security configuration to device
-                if (_deviceSecurityPackage.HasAnyChanges())
+                // Write configured security configuration to device; a blank password box leaves
+                // the device password as it is.
+                if (_deviceSecurityPackage.HasAnyChanges() && !String.IsNullOrWhiteSpace(txt_SecurityConfiguration_Password.Text))
                 {
                     WriteSecurityConfiguation();
                 }
@@ -676,7 +683,120 @@ namespace LORBETIA
             }
         }
 #endregion EthernetWrite
+#region Read
+        /// <summary>
+        /// Reads the device version; the parity and stop bit lists depend on it, so they are
+        /// loaded again.
+        /// </summary>
+        private void ReadJalmedexVersion()
+        {
+            var readBytes = _jalmedexConnection.SendModbusReadRequest(ModBusTable.VersionAddress, ModBusTable.VersionRegisters);
+            VersionNr = BitConverter.ToUInt16(readBytes, 0);
+            LoadLookUpEditWithVersion();
+        }
+
+        private void ReadDeviceInformation()
+        {
+            _deviceInformationPackage.SetReadDataFromBytes(_jalmedexConnection.SendModbusReadRequest(ModBusTable.DeviceInformationAddress, ModBusTable.DeviceInformationRegisters));
+        }
+
+        private void ReadNetworkConfiguration()
+        {
+            _deviceNetworkPackage.SetReadDataFromBytes(
+                _jalmedexConnection.SendModbusReadRequest(ModBusTable.NetworkConfigurationAddress, ModBusTable.NetworkConfigurationRegisters),
+                _jalmedexConnection.SendModbusReadRequest(ModBusTable.NetworkCurrentAddress, ModBusTable.NetworkCurrentRegisters),
+                _jalmedexConnection.SendModbusReadRequest(ModBusTable.MacAddress, ModBusTable.MacAddressRegisters));
+        }
+
+        private void ReadSerialConfiguration()
+        {
+            _deviceSerialPackage.SetReadDataFromBytes(_jalmedexConnection.SendModbusReadRequest(ModBusTable.SerialConfigurationAddress, ModBusTable.SerialConfigurationRegisters));
+        }
+
+        private void ReadGatewayConfiguration()
+        {
+            _deviceGatewayPackage.SetReadDataFromBytes(_jalmedexConnection.SendModbusReadRequest(ModBusTable.GatewayConfigurationAddress, ModBusTable.GatewayConfigurationRegisters));
+        }
+
+        private void ReadSecurityConfiguration()
+        {
+            _deviceSecurityPackage.SetReadDataFromBytes(_jalmedexConnection.SendModbusReadRequest(ModBusTable.SecurityConfigurationAddress, ModBusTable.SecurityConfigurationRegisters));
+        }
+#endregion Read
+#region Write
+        /// <summary>
+        /// Each write throws MSG_ERR_WriteRequestResponseDataException when the device does not
+        /// acknowledge it; CheckWriteResult has then already shown its warning.
+        /// </summary>
+        private void WriteNetworkConfiguation()
+        {
+            if (!CheckWriteResult(_jalmedexConnection.SendModbusWriteRequest(ModBusTable.NetworkConfigurationAddress, _deviceNetworkPackage.GetWriteBytes())))
+            {
+                throw new Exception("MSG_ERR_WriteRequestResponseDataException");
+            }
+        }
+
+        private void WriteSerialConfiguation()
+        {
+            if (!CheckWriteResult(_jalmedexConnection.SendModbusWriteRequest(ModBusTable.SerialConfigurationAddress, _deviceSerialPackage.GetWriteBytes())))
+            {
+                throw new Exception("MSG_ERR_WriteRequestResponseDataException");
+            }
+        }
+
+        private void WriteGatewayConfiguration()
+        {
+            if (!CheckWriteResult(_jalmedexConnection.SendModbusWriteRequest(ModBusTable.GatewayConfigurationAddress, _deviceGatewayPackage.GetWriteBytes())))
+            {
+                throw new Exception("MSG_ERR_WriteRequestResponseDataException");
+            }
+        }
+
+        private void WriteSecurityConfiguation()
+        {
+            if (!CheckWriteResult(_jalmedexConnection.SendModbusWriteRequest(ModBusTable.SecurityConfigurationAddress, _deviceSecurityPackage.GetPasswordBytes())))
+            {
+                throw new Exception("MSG_ERR_WriteRequestResponseDataException");
+            }
+        }
+#endregion Write
 #region Helper
+        /// <summary>
+        /// Shows the wait form unless it is already up.
+        /// </summary>
+        private void ShowWaitForm()
+        {
+            if (!waitScreenManager.IsSplashFormVisible)
+            {
+                waitScreenManager.ShowWaitForm();
+            }
+        }
+
+        /// <summary>
+        /// Closes the wait form, if it is up, after the given closing delay, so it may be called
+        /// any number of times.
+        /// </summary>
+        private void HideWaitForm(int milliseconds = 0)
+        {
+            if (waitScreenManager.IsSplashFormVisible)
+            {
+                waitScreenManager.ClosingDelay = milliseconds;
+                waitScreenManager.CloseWaitForm();
+            }
+        }
+
+        /// <summary>
+        /// Shows the countdown of the Ethernet session (from 05:00) in the status bar and starts
+        /// it; ResetConnectionTimeout has set the seconds and created the timer.
+        /// </summary>
+        private void StartConnectionTimeoutTimer()
+        {
+            lbl_statusBarLabel_GprsConnectionDisconnectWaitTimeoutTitle.Visibility = BarItemVisibility.Always;
+            lbl_statusBarLabel_GprsConnectionDisconnectWaitTimeout.Visibility = BarItemVisibility.Always;
+            lbl_statusBarLabel_GprsConnectionDisconnectWaitTimeout.Caption = TimeSpan.FromSeconds(_connectionTimeoutSeconds).ToString(@"mm\:ss");
+            _connectionTimeoutTimer.Start();
+        }
+
         /// <summary>
         /// Checks if the device response is there and valid for writing
         /// </summary>

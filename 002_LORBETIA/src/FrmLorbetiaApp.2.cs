@@ -97,8 +97,8 @@ namespace LORBETIA
         /// </summary>
         private bool CheckResult(byte[] readBuffer)
         {
-            // A null or empty reply is reported here and counts as a failure.
-            if ((readBuffer == null) || (readBuffer.Length == 0))
+            // A null, empty or shorter-than-header reply is reported here and counts as a failure.
+            if ((readBuffer == null) || (readBuffer.Length < 8))
             {
                 this.HideWaitForm(0x3e8);
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_NoDataReceivedFromDevice"), "");
@@ -341,6 +341,56 @@ namespace LORBETIA
             }
         }
 
+        /// <summary>
+        /// Starts the idle countdown of a GPRS session from 300 seconds again and shows it in the
+        /// status bar as mm:ss.
+        /// </summary>
+        private void StartConnectionTimeoutTimer()
+        {
+            this.ResetConnectionTimeout();
+            this.lbl_statusBarLabel_GprsConnectionDisconnectWaitTimeoutTitle.Visibility = BarItemVisibility.Always;
+            this.lbl_statusBarLabel_GprsConnectionDisconnectWaitTimeout.Visibility = BarItemVisibility.Always;
+            this.lbl_statusBarLabel_GprsConnectionDisconnectWaitTimeout.Caption = TimeSpan.FromSeconds(this._connectionTimeoutSeconds).ToString(@"mm\:ss");
+            this._connectionTimeoutTimer.Start();
+        }
+
+        /// <summary>
+        /// Counts the GPRS session down by one second; at zero the window disconnects.
+        /// </summary>
+        private void _connectionTimeoutTimer_Tick(object sender, EventArgs e)
+        {
+            this._connectionTimeoutSeconds--;
+            this.lbl_statusBarLabel_GprsConnectionDisconnectWaitTimeout.Caption = TimeSpan.FromSeconds(this._connectionTimeoutSeconds).ToString(@"mm\:ss");
+            if (this._connectionTimeoutSeconds <= 0)
+            {
+                this.Disconnect();
+            }
+        }
+
+        /// <summary>
+        /// Shows the wait form unless it is already up.
+        /// </summary>
+        private void ShowWaitForm()
+        {
+            if (!this.waitScreenManager.IsSplashFormVisible)
+            {
+                this.waitScreenManager.ShowWaitForm();
+            }
+        }
+
+        /// <summary>
+        /// Closes the wait form, if it is up, after the given closing delay, so it may be called
+        /// any number of times.
+        /// </summary>
+        private void HideWaitForm(int milliseconds = 0)
+        {
+            if (this.waitScreenManager.IsSplashFormVisible)
+            {
+                this.waitScreenManager.ClosingDelay = milliseconds;
+                this.waitScreenManager.CloseWaitForm();
+            }
+        }
+
         private void ClearControls()
         {
             this.lue_SerialConfiguration_BaudRate.EditValue = null;
@@ -349,6 +399,8 @@ namespace LORBETIA
             this.txt_GsmInformation_GsmOperator.Text = "";
             this.txt_GsmInformation_IMEI.Text = "";
             this.txt_GsmInformation_SignalStrengthRSSI.Text = "";
+            this.txt_GsmInformation_SignalStrengthBER.Text = "";
+            this.txt_GsmInformation_GprsIp.Text = "";
             this.txt_GatewayConfiguration_Port.Text = "";
             this.lue_GatewayConfiguration_RequestType.EditValue = null;
             this.lue_GatewayConfiguration_ResponseType.EditValue = null;
@@ -443,7 +495,7 @@ namespace LORBETIA
 
         /// <summary>
         /// Lists COM ports by querying WMI for PnP devices whose caption contains "(COM". The port
-        /// name is the caption text after the first "(", with ")" removed.
+        /// name is the caption text after the last "(", with ")" removed.
         /// </summary>
         private void LoadComPorts()
         {
@@ -453,11 +505,13 @@ namespace LORBETIA
                 ManagementObjectSearcher searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
                 foreach (ManagementObject obj in searcher.Get())
                 {
-                    comPortItems.Add(new LookUpEditItemInfo<string>() { Name = obj["Caption"].ToString(), Value = obj["Caption"].ToString().Substring(obj["Caption"].ToString().IndexOf("(") + 1).Replace(")", "").Trim() });
+                    comPortItems.Add(new LookUpEditItemInfo<string>() { Name = obj["Caption"].ToString(), Value = obj["Caption"].ToString().Substring(obj["Caption"].ToString().LastIndexOf("(") + 1).Replace(")", "").Trim() });
                 }
             }
-            catch (ManagementException)
+            catch (Exception ex) when (ex is ManagementException || ex is NotImplementedException)
             {
+                // If the WMI query fails, or WMI is missing (Mono throws NotImplementedException),
+                // the list falls back to COM1 through COM255.
                 for (int i = 1; i < 0x100; i++)
                 {
                     comPortItems.Add(new LookUpEditItemInfo<string>()

@@ -10,7 +10,6 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraTab;
 using GIO.Communication;
 using LORBETIA;
-using LORBETIA.Communication.Packets;
 using LORBETIA.Protocol;
 
 namespace LORBETIA
@@ -349,9 +348,12 @@ namespace LORBETIA
 
         private void btnCopyToClipboard_Click(object sender, EventArgs e)
         {
-            // This copies the text even when the box is hidden, which can leave the clipboard
-            // holding an empty or earlier value.
-            Clipboard.SetText(txt_GsmInformation_GprsIp.Text);
+            // A device without a GPRS IP leaves the box empty, and SetText refuses an empty text,
+            // so nothing is copied then.
+            if (!String.IsNullOrEmpty(txt_GsmInformation_GprsIp.Text))
+            {
+                Clipboard.SetText(txt_GsmInformation_GprsIp.Text);
+            }
         }
 
 
@@ -441,6 +443,41 @@ namespace LORBETIA
             tabControlConnection.SelectedTabPageIndex = 0;
         }
 
+        /// <summary>
+        /// The three allowed client IPs can be edited only while IP restriction is on.
+        /// </summary>
+        private void CheckIpRestricted()
+        {
+            txt_GatewayConfiguration_AllowedIp1.Enabled = cb_GatewayConfiguration_IpRestriction.Checked;
+            txt_GatewayConfiguration_AllowedIp2.Enabled = cb_GatewayConfiguration_IpRestriction.Checked;
+            txt_GatewayConfiguration_AllowedIp3.Enabled = cb_GatewayConfiguration_IpRestriction.Checked;
+        }
+
+        private void cb_GatewayConfiguration_IpRestriction_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckIpRestricted();
+        }
+
+        /// <summary>
+        /// The tab headers are hidden, so the keyboard may not switch pages either (Ctrl+Tab,
+        /// Ctrl+PageUp, Ctrl+PageDown).
+        /// </summary>
+        private void tabControlMain_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && (e.KeyCode == Keys.Tab || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown))
+            {
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// The firmware is not updated from this program, so the link only says so.
+        /// </summary>
+        private void linkLbl_DeviceInformation_FirmwareUpdate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            WinHelper.ShowMessageBoxInformation(Program.AppActiveLanguage.GetLocalizedString("MSG_INFO_FirmwareUpdate"), "");
+        }
+
         private void LoadLanguageBox()
         {
             // The old link entries are cleared so that building the box again does not list each
@@ -463,6 +500,132 @@ namespace LORBETIA
                 btn_statusBarDropDown_SelectLanguage.AddItems(new[] {btn});
                 btn_statusBarDropDown_SelectLanguage.LinksPersistInfo.Add(new LinkPersistInfo(btn));
             }
+        }
+
+        /// <summary>
+        /// Re-applies the active language's text: the control's Name plus "_Text" for groups,
+        /// labels, buttons and pages, plus "_Caption" for bar items.
+        /// </summary>
+        private void LocalizeForm()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = Program.AppCultureInfo;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = Program.AppCultureInfo;
+
+            this.Text = Program.AppActiveLanguage.GetLocalizedString("FrmLorbetiaApp_Text");
+
+            ribbonPageMainMenu.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonPageMainMenu.Name + "_Text");
+            ribbonGroupOperation.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonGroupOperation.Name + "_Text");
+            ribbonGroupInformation.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonGroupInformation.Name + "_Text");
+            ribbonGroupConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonGroupConfiguration.Name + "_Text");
+            ribbonGroupAbout.Text = Program.AppActiveLanguage.GetLocalizedString(ribbonGroupAbout.Name + "_Text");
+
+            ribbonButtonConnection_Disconnect2.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonButtonConnection_Disconnect2.Name + "_Caption");
+            ribbonButtonConnection_Read.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonButtonConnection_Read.Name + "_Caption");
+            ribbonButtonConnection_Write.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonButtonConnection_Write.Name + "_Caption");
+            ribbonCheckButtonInformation_DeviceInformation.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonInformation_DeviceInformation.Name + "_Caption");
+            ribbonCheckButtonInformation_GSMInformation.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonInformation_GSMInformation.Name + "_Caption");
+            ribbonCheckButtonOperation_SerialConfiguration.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonOperation_SerialConfiguration.Name + "_Caption");
+            ribbonCheckButtonOperation_ApnConfiguration.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonOperation_ApnConfiguration.Name + "_Caption");
+            ribbonCheckButtonOperation_GatewayConfiguration.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonOperation_GatewayConfiguration.Name + "_Caption");
+            ribbonCheckButtonOperation_SecurityConfiguration.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonCheckButtonOperation_SecurityConfiguration.Name + "_Caption");
+            ribbonButtonAbout_About.Caption = Program.AppActiveLanguage.GetLocalizedString(ribbonButtonAbout_About.Name + "_Caption");
+
+            tabPageGroupControl_Connection1.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_Connection1.Name + "_Text");
+            lbl_Connection_ConnectionTypeSelectionDescription.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_ConnectionTypeSelectionDescription.Name + "_Text");
+            btn_Connection_ConnectWithSerial.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_ConnectWithSerial.Name + "_Text");
+            btn_Connection_ConnectWithGprs.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_ConnectWithGprs.Name + "_Text");
+            tabPageGroupControl_Connection2.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_Connection2.Name + "_Text");
+            lbl_Connection_SerialConnectionDescription.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_SerialConnectionDescription.Name + "_Text");
+            lbl_Connection_ComPort.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_ComPort.Name + "_Text");
+            btn_Connection_SerialConnect.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_SerialConnect.Name + "_Text");
+            btn_Connection_SerialGoBack.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_SerialGoBack.Name + "_Text");
+            tabPageGroupControl_Connection3.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_Connection3.Name + "_Text");
+            lbl_Connection_GprsConnectionDescription.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_GprsConnectionDescription.Name + "_Text");
+            lbl_Connection_IPAddress.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_IPAddress.Name + "_Text");
+            lbl_Connection_Port.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_Port.Name + "_Text");
+            lbl_Connection_Password.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_Connection_Password.Name + "_Text");
+            btn_Connection_GprsConnect.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_GprsConnect.Name + "_Text");
+            btn_Connection_GprsGoBack.Text = Program.AppActiveLanguage.GetLocalizedString(btn_Connection_GprsGoBack.Name + "_Text");
+
+            tabPageGroupControl_DeviceInformation.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_DeviceInformation.Name + "_Text");
+            lbl_DeviceInformation_ProductInfoTitle.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_ProductInfoTitle.Name + "_Text");
+            lbl_DeviceInformation_ProductionInfoTitle.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_ProductionInfoTitle.Name + "_Text");
+            lbl_DeviceInformation_CompanyName.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_CompanyName.Name + "_Text");
+            lbl_DeviceInformation_DeviceName.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_DeviceName.Name + "_Text");
+            lbl_DeviceInformation_SerialNumber.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_SerialNumber.Name + "_Text");
+            lbl_DeviceInformation_OrderNumber.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_OrderNumber.Name + "_Text");
+            lbl_DeviceInformation_FirmwareVersion.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_FirmwareVersion.Name + "_Text");
+            lbl_DeviceInformation_HardwareVersion.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_HardwareVersion.Name + "_Text");
+            lbl_DeviceInformation_BuildDate.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_BuildDate.Name + "_Text");
+            lbl_DeviceInformation_BuildTime.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_DeviceInformation_BuildTime.Name + "_Text");
+            linkLbl_DeviceInformation_FirmwareUpdate.Text = Program.AppActiveLanguage.GetLocalizedString(linkLbl_DeviceInformation_FirmwareUpdate.Name + "_Text");
+
+            tabPageGroupControl_GSMInformation.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_GSMInformation.Name + "_Text");
+            lbl_GsmInformation_GsmOperator.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GsmInformation_GsmOperator.Name + "_Text");
+            lbl_GsmInformation_IMEI.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GsmInformation_IMEI.Name + "_Text");
+            lbl_GsmInformation_SignalStrengthRSSI.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GsmInformation_SignalStrengthRSSI.Name + "_Text");
+            lbl_GsmInformation_SignalStrengthBER.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GsmInformation_SignalStrengthBER.Name + "_Text");
+            lbl_GsmInformation_GprsIp.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GsmInformation_GprsIp.Name + "_Text");
+            btnCopyToClipboard.Text = Program.AppActiveLanguage.GetLocalizedString(btnCopyToClipboard.Name + "_Text");
+
+            tabPageGroupControl_SerialConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_SerialConfiguration.Name + "_Text");
+            lbl_SerialConfiguration_BaudRate.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SerialConfiguration_BaudRate.Name + "_Text");
+            lbl_SerialConfiguration_Parity.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SerialConfiguration_Parity.Name + "_Text");
+            lbl_SerialConfiguration_StopBit.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SerialConfiguration_StopBit.Name + "_Text");
+
+            tabPageGroupControl_ApnConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_ApnConfiguration.Name + "_Text");
+            lbl_ApnConfiguration_ApnName.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_ApnConfiguration_ApnName.Name + "_Text");
+            lbl_ApnConfiguration_ApnUserName.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_ApnConfiguration_ApnUserName.Name + "_Text");
+            lbl_ApnConfiguration_ApnUserPassword.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_ApnConfiguration_ApnUserPassword.Name + "_Text");
+
+            tabPageGroupControl_GatewayConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_GatewayConfiguration.Name + "_Text");
+            lbl_GatewayConfiguration_Port.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_Port.Name + "_Text");
+            lbl_GatewayConfiguration_RequestType.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_RequestType.Name + "_Text");
+            lbl_GatewayConfiguration_ResponseType.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_ResponseType.Name + "_Text");
+            lbl_GatewayConfiguration_RequestTimeout.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_RequestTimeout.Name + "_Text");
+            lbl_GatewayConfiguration_ResponseTimeout.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_ResponseTimeout.Name + "_Text");
+
+            tabPageGroupControl_SecurityConfiguration.Text = Program.AppActiveLanguage.GetLocalizedString(tabPageGroupControl_SecurityConfiguration.Name + "_Text");
+            lbl_SecurityConfiguration_Password.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SecurityConfiguration_Password.Name + "_Text");
+            lbl_SecurityConfiguration_PasswordAgain.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_SecurityConfiguration_PasswordAgain.Name + "_Text");
+            lbl_GatewayConfiguration_IpRestrcition.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_IpRestrcition.Name + "_Text");
+            lbl_GatewayConfiguration_ClientIp1.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_ClientIp1.Name + "_Text");
+            lbl_GatewayConfiguration_ClientIp2.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_ClientIp2.Name + "_Text");
+            lbl_GatewayConfiguration_ClientIp3.Text = Program.AppActiveLanguage.GetLocalizedString(lbl_GatewayConfiguration_ClientIp3.Name + "_Text");
+
+            btn_statusBarDropDown_SelectLanguage.Caption = Program.AppActiveLanguage.GetLocalizedString(btn_statusBarDropDown_SelectLanguage.Name + "_Caption");
+            lbl_statusBarLabel_ConnectionStatusLabel.Caption = Program.AppActiveLanguage.GetLocalizedString(lbl_statusBarLabel_ConnectionStatusLabel.Name + "_Caption");
+            lbl_statusBarLabel_SignalLabel.Caption = Program.AppActiveLanguage.GetLocalizedString(lbl_statusBarLabel_SignalLabel.Name + "_Caption");
+            lbl_statusBarLabel_GprsConnectionDisconnectWaitTimeoutTitle.Caption = Program.AppActiveLanguage.GetLocalizedString(lbl_statusBarLabel_GprsConnectionDisconnectWaitTimeoutTitle.Name + "_Caption");
+
+            // The status text follows the link: an open serial port or a GPRS session counts as
+            // connected.
+            if (_connectionType == EnumConnectionTypes.Serial)
+            {
+                SetConnectionStatusInStatusBar(_serialConnection != null && _serialConnection.IsConnected());
+            }
+            else
+            {
+                SetConnectionStatusInStatusBar(_connectionType == EnumConnectionTypes.TcpIpClientMode);
+            }
+
+            lue_Connection_ComPort.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_SerialConfiguration_BaudRate.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_SerialConfiguration_Parity.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_SerialConfiguration_StopBit.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_GatewayConfiguration_RequestType.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_GatewayConfiguration_ResponseType.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_GatewayConfiguration_RequestTimeoutInterval.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+            lue_GatewayConfiguration_ResponseTimeoutInterval.Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
+        }
+
+        /// <summary>
+        /// Handles the ItemClick event of a language button: its Hint holds the language code.
+        /// </summary>
+        private void btn_statusBarButton_LanguageButton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Program.SetLanguage(e.Item.Hint);
+            LocalizeForm();
         }
     }
 }

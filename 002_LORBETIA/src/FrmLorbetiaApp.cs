@@ -219,7 +219,7 @@ namespace LORBETIA
 
         #region Regular Expressions
         
-        private Regex IpAddressRegex = new Regex(@"(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)");
+        private Regex IpAddressRegex = new Regex(@"^(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.(25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)$");
         
         #endregion
 
@@ -266,6 +266,14 @@ namespace LORBETIA
                 }
             }
             catch (Exception) { }
+        }
+
+        /// <summary>
+        /// Asks the user to confirm leaving the program, unless force is set; true means leave.
+        /// </summary>
+        private bool ExitApplication(bool force)
+        {
+            return force || WinHelper.ShowMessageBoxQuestion(Program.AppActiveLanguage.GetLocalizedString("MSG_ASK_ExitApplication"), "");
         }
 
         #endregion
@@ -333,6 +341,9 @@ namespace LORBETIA
                         break;
                     case EnumConnectionTypes.Serial:
                         isConnected = (this._serialConnection != null && this._serialConnection.IsConnected());
+                        break;
+                    default:
+                        isConnected = false;
                         break;
                 }
 

@@ -23,7 +23,7 @@ namespace LORBETIA
         /// Chooses which main form Main opens. A value outside 1 to 8 opens no form, and the
         /// program exits right away.
         /// </summary>
-        private static readonly int AppDeviceVersiyon = 1;
+        private static readonly int AppDeviceVersiyon = 8;
 
         public static Language AppActiveLanguage = null;
         public static UserSettings AppUserSettings = null;
@@ -99,7 +99,7 @@ namespace LORBETIA
 
                 else if (AppDeviceVersiyon == 3)
                 {
-                    Application.Run(new FrmSelectDeviceType3());
+                    Application.Run(new FrmSelectDeviceType8());
                 }
                 else if (AppDeviceVersiyon == 4)
                 {
@@ -107,15 +107,15 @@ namespace LORBETIA
                 }
                 else if (AppDeviceVersiyon == 5)
                 {
-                    Application.Run(new FrmSelectDeviceType5());
+                    Application.Run(new FrmSelectDeviceType8());
                 }
                 else if (AppDeviceVersiyon == 6)
                 {
-                    Application.Run(new FrmSelectDeviceType6());
+                    Application.Run(new FrmSelectDeviceType8());
                 }
                 else if (AppDeviceVersiyon == 7)
                 {
-                    Application.Run(new FrmSelectDeviceType7());
+                    Application.Run(new FrmSelectDeviceType8());
                 }
                 else if (AppDeviceVersiyon == 8)
                 {
