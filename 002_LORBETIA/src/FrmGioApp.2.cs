@@ -12,9 +12,6 @@ using DevExpress.Skins;
 using DevExpress.XtraSplashScreen;
 
 using LORBETIA.Communication;
-using ELBEVELTypes = ELBEVEL.Communication.EnumDeviceTypes;
-using LORBETIATypes = LORBETIA.Communication.EnumDeviceTypes;
-using JALMEDEXTypes = JALMEDEX.Communication.EnumDeviceTypes;
 
 using ELBEVEL.Communication;
 using LORBETIA.Protocol;
@@ -93,6 +90,47 @@ namespace LORBETIA
                 }
             }
             catch (Exception) { }
+        }
+
+        /// <summary>
+        /// Asks the user to confirm leaving the program, unless force is set, and gives the answer.
+        /// </summary>
+        private bool ExitApplication(bool force)
+        {
+            return force || WinHelper.ShowMessageBoxQuestion(Program.AppActiveLanguage.GetLocalizedString("MSG_ASK_ExitApplication"), "");
+        }
+
+        /// <summary>
+        /// Shows the wait form unless it is already up.
+        /// </summary>
+        private void ShowWaitForm()
+        {
+            if (!waitScreenManager.IsSplashFormVisible)
+            {
+                waitScreenManager.ShowWaitForm();
+            }
+        }
+
+        /// <summary>
+        /// Closes the wait form, if it is up, after the given closing delay, so it may be called
+        /// any number of times.
+        /// </summary>
+        private void HideWaitForm(int milliseconds = 0)
+        {
+            if (waitScreenManager.IsSplashFormVisible)
+            {
+                waitScreenManager.ClosingDelay = milliseconds;
+                waitScreenManager.CloseWaitForm();
+            }
+        }
+
+        /// <summary>
+        /// The "ip:port" a TCP request names in its Host header: the client page's address. In
+        /// server mode the device called in, so no address of it is known and none is sent.
+        /// </summary>
+        public string DeviceHostPort()
+        {
+            return _connectionType == EnumConnectionTypes.TcpIpClientMode ? txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text : null;
         }
 
         /// <summary>
@@ -205,19 +243,19 @@ namespace LORBETIA
 
                 if (_connectionType == EnumConnectionTypes.Serial)
                 {
-                    _serialConnection = new GIO.Communication.SerialAccessLayer(lue_Connection_ComPort.EditValue.ToString());
+                    _serialConnection = new ELBEVEL.Communication.SerialAccessLayer(lue_Connection_ComPort.EditValue.ToString());
                     _serialConnection.SetReadTimeout(Program.AppUserSettings.GIOSerialReadTimeout);
                     retVal = _serialConnection.Connect();
                 }
                 else if (_connectionType == EnumConnectionTypes.TcpIpClientMode)
                 {
-                    _tcpConnection = new GIO.Communication.TcpAccessLayer(IPAddress.Parse(txt_Connection_IPAddressClientMode.Text), Int32.Parse(txt_Connection_PortClientMode.Text));
+                    _tcpConnection = new ELBEVEL.Communication.TcpAccessLayer(IPAddress.Parse(txt_Connection_IPAddressClientMode.Text), Int32.Parse(txt_Connection_PortClientMode.Text));
                     _tcpConnection.SetReadTimeout(Program.AppUserSettings.GIOTCPReadTimeout);
                     retVal = _tcpConnection.Connect();
                 }
                 else if (_connectionType == EnumConnectionTypes.TcpIpServerMode)
                 {
-                    _tcpConnection = new GIO.Communication.TcpAccessLayer(Int32.Parse(txt_Connection_PortServerMode.Text));
+                    _tcpConnection = new ELBEVEL.Communication.TcpAccessLayer(Int32.Parse(txt_Connection_PortServerMode.Text));
                     _tcpConnection.SetReadTimeout(Program.AppUserSettings.GIOTCPReadTimeout);
                     // Server mode waits for the device to connect in. It passes the serial number,
                     // the password and a timeout in seconds, rather than dialing out.
@@ -472,7 +510,7 @@ namespace LORBETIA
         /// <summary>
         /// Follows the same read sequence as SerialRead. It also fetches the stored log dates for
         /// each active query, and every request carries the stored connection password and the
-        /// client-mode "ip:port" text.
+        /// device's "ip:port" (DeviceHostPort).
         /// </summary>
         private void TCPRead(bool openMainTab)
         {
@@ -480,25 +518,25 @@ namespace LORBETIA
             {
                 byte[] readBuffer = null;
 
-                readBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetReadConfigurationCommandBytes(Properties.Settings.Default.Connection_Password, txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text));
+                readBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetReadConfigurationCommandBytes(Properties.Settings.Default.Connection_Password, DeviceHostPort()));
                 _deviceConfigurationPackage.SetReadConfigurationDataFromBytes(readBuffer);
-                readBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetReadInfoCommandBytes(Properties.Settings.Default.Connection_Password, txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text));
+                readBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetReadInfoCommandBytes(Properties.Settings.Default.Connection_Password, DeviceHostPort()));
                 _deviceConfigurationPackage.SetReadInfoDataFromBytes(readBuffer);
-                readBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetLogInfoCommandBytes(Properties.Settings.Default.Connection_Password, txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text));
+                readBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetLogInfoCommandBytes(Properties.Settings.Default.Connection_Password, DeviceHostPort()));
                 _deviceConfigurationPackage.SetLogInfoDataFromBytes(readBuffer);
 
                 if (_deviceConfigurationPackage._DeviceLogInfo.active)
                 {
                     for (int i = 0; i < 10; i++)
                     {
-                        readBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetLogQueryInfoCommandBytes(i + 1, Properties.Settings.Default.Connection_Password, txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text));
+                        readBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetLogQueryInfoCommandBytes(i + 1, Properties.Settings.Default.Connection_Password, DeviceHostPort()));
                         _deviceConfigurationPackage.SetLogQueryInfoDataFromBytes(readBuffer, i + 1);
 
                         if (_deviceConfigurationPackage._DeviceLogQueryInfo[i].active)
                         {
                             // The date list request gets three times the normal TCP read timeout,
                             // for example 3 x 2000 = 6000 for a 2000 setting.
-                            readBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetLogQueryDatesCommandBytes(i + 1, Properties.Settings.Default.Connection_Password, txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text), Program.AppUserSettings.GIOTCPReadTimeout * 3);
+                            readBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetLogQueryDatesCommandBytes(i + 1, Properties.Settings.Default.Connection_Password, DeviceHostPort()), Program.AppUserSettings.GIOTCPReadTimeout * 3);
                             _deviceConfigurationPackage.SetLogQueryDatesDataFromBytes(readBuffer, i + 1);
                         }
                     }
@@ -553,7 +591,7 @@ namespace LORBETIA
 
                 if (_deviceConfigurationPackage.HasAnyChanges())
                 {
-                    writeBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetWriteConfigurationCommandBytes(Properties.Settings.Default.Connection_Password, txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text));
+                    writeBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetWriteConfigurationCommandBytes(Properties.Settings.Default.Connection_Password, DeviceHostPort()));
                     if (!CheckResult(writeBuffer))
                     {
                         throw new InvalidOperationException(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_ConfigurationWriteError") + " - 1");
@@ -563,7 +601,7 @@ namespace LORBETIA
                     {
                         if (cb_LogConfiguration_LogActive.Checked)
                         {
-                            writeBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetWriteLogConfigurationCommandBytes(Properties.Settings.Default.Connection_Password, txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text));
+                            writeBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetWriteLogConfigurationCommandBytes(Properties.Settings.Default.Connection_Password, DeviceHostPort()));
                             if (!CheckResult(writeBuffer))
                             {
                                 throw new InvalidOperationException(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_LogConfigurationWriteError") + " - 2");
@@ -571,7 +609,7 @@ namespace LORBETIA
                         }
                         else
                         {
-                            writeBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetDeleteLogCommandBytes(Properties.Settings.Default.Connection_Password, txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text));
+                            writeBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetDeleteLogCommandBytes(Properties.Settings.Default.Connection_Password, DeviceHostPort()));
                             if (!CheckResult(writeBuffer))
                             {
                                 throw new InvalidOperationException(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_LogDeleteWriteError") + " - 3");
@@ -587,7 +625,7 @@ namespace LORBETIA
                             {
                                 if (LogCheckBox[i].Checked)
                                 {
-                                    writeBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetWriteLogQueryConfigurationCommandBytes(i, Properties.Settings.Default.Connection_Password, txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text));
+                                    writeBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetWriteLogQueryConfigurationCommandBytes(i, Properties.Settings.Default.Connection_Password, DeviceHostPort()));
                                     if (!CheckResult(writeBuffer))
                                     {
                                         throw new InvalidOperationException(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_LogQueryConfigurationWriteError") + " - 4");
@@ -595,7 +633,7 @@ namespace LORBETIA
                                 }
                                 else
                                 {
-                                    writeBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetDeleteLogQueryCommandBytes(i, Properties.Settings.Default.Connection_Password, txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text));
+                                    writeBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetDeleteLogQueryCommandBytes(i, Properties.Settings.Default.Connection_Password, DeviceHostPort()));
                                     if (!CheckResult(writeBuffer))
                                     {
                                         throw new InvalidOperationException(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_LogQueryDeleteWriteError") + " - 5");
@@ -624,7 +662,7 @@ namespace LORBETIA
         {
             try
             {
-                byte[] writeBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetSaveConfigBytes(Properties.Settings.Default.Connection_Password, txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text));
+                byte[] writeBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetSaveConfigBytes(Properties.Settings.Default.Connection_Password, DeviceHostPort()));
             }
             catch (Exception) { }
             HideWaitForm(1000);

@@ -555,7 +555,8 @@ namespace LORBETIA
 						// tcpOK stays false if Connect fails. In that case nothing is sent and the
 						// form is not reloaded.
 						tcpOK = false;
-						_tcpConnection = new GIO.Communication.TcpAccessLayer(IPAddress.Parse(txt_Connection_IPAddressClientMode.Text), int.Parse(txt_Connection_PortClientMode.Text));
+						_tcpConnection = new ELBEVEL.Communication.TcpAccessLayer(IPAddress.Parse(txt_Connection_IPAddressClientMode.Text), int.Parse(txt_Connection_PortClientMode.Text));
+						_tcpConnection.SetReadTimeout(Program.AppUserSettings.GIOTCPReadTimeout);
 						tcpOK = _tcpConnection.Connect();							
 					}
 
@@ -569,9 +570,9 @@ namespace LORBETIA
 								if (_deviceConfigurationPackage._DeviceLogQueryInfo[i].active)
 								{
 									// The TCP variant of the command also carries the saved
-									// connection password and the "ip:port" text of the
-									// client-mode fields. The TCP read timeout is tripled.
-									result = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetLogQueryDatesCommandBytes((i + 1), LORBETIA.Properties.Settings.Default.Connection_Password, txt_Connection_IPAddressClientMode.Text + ":" + txt_Connection_PortClientMode.Text), Program.AppUserSettings.GIOTCPReadTimeout * 3);
+									// connection password and the device's "ip:port"
+									// (DeviceHostPort). The TCP read timeout is tripled.
+									result = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetLogQueryDatesCommandBytes((i + 1), LORBETIA.Properties.Settings.Default.Connection_Password, DeviceHostPort()), Program.AppUserSettings.GIOTCPReadTimeout * 3);
 									_deviceConfigurationPackage.SetLogQueryDatesDataFromBytes(result, (i + 1));
 								}
 							}
@@ -593,6 +594,56 @@ namespace LORBETIA
 				HideWaitForm(1000);
 			}
 		}	
+
+		private void btn_LogConfiguration_GetLogDates1_Click(object sender, EventArgs e)
+		{
+			GetLogClicked(1);
+		}
+
+		private void btn_LogConfiguration_GetLogDates2_Click(object sender, EventArgs e)
+		{
+			GetLogClicked(2);
+		}
+
+		private void btn_LogConfiguration_GetLogDates3_Click(object sender, EventArgs e)
+		{
+			GetLogClicked(3);
+		}
+
+		private void btn_LogConfiguration_GetLogDates4_Click(object sender, EventArgs e)
+		{
+			GetLogClicked(4);
+		}
+
+		private void btn_LogConfiguration_GetLogDates5_Click(object sender, EventArgs e)
+		{
+			GetLogClicked(5);
+		}
+
+		private void btn_LogConfiguration_GetLogDates6_Click(object sender, EventArgs e)
+		{
+			GetLogClicked(6);
+		}
+
+		private void btn_LogConfiguration_GetLogDates7_Click(object sender, EventArgs e)
+		{
+			GetLogClicked(7);
+		}
+
+		private void btn_LogConfiguration_GetLogDates8_Click(object sender, EventArgs e)
+		{
+			GetLogClicked(8);
+		}
+
+		private void btn_LogConfiguration_GetLogDates9_Click(object sender, EventArgs e)
+		{
+			GetLogClicked(9);
+		}
+
+		private void btn_LogConfiguration_GetLogDates10_Click(object sender, EventArgs e)
+		{
+			GetLogClicked(10);
+		}
 		#endregion
 
 		/// <summary>
@@ -603,8 +654,8 @@ namespace LORBETIA
 		{
 			_connectionType = EnumConnectionTypes.None;
 
-			tabControlMain.ShowTabHeader = DevExpress.Utils.DefaultBoolean.True;
-			tabControlConnection.ShowTabHeader = DevExpress.Utils.DefaultBoolean.True;
+			tabControlMain.ShowTabHeader = DevExpress.Utils.DefaultBoolean.False;
+			tabControlConnection.ShowTabHeader = DevExpress.Utils.DefaultBoolean.False;
 
             // Icon files are loaded from Assets/Image under the application base directory. A
             // missing file throws here.

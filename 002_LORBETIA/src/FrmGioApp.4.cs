@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using GIO.Communication;
-using GIO.Utility;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -220,11 +219,11 @@ namespace LORBETIA
                     usedPorts.Add(new LookUpEditItemInfo<string>() { Name = sp["Caption"].ToString(), Value = sp["Caption"].ToString().Substring(sp["Caption"].ToString().IndexOf("(") + 1).Replace(")", "").Trim() });
                 }
             }
-            catch (ManagementException)
+            catch (Exception ex) when (ex is ManagementException || ex is NotImplementedException)
             {
-                // If the WMI query throws a ManagementException, the list falls back to every name
-                // from COM1 to COM255. Ports found before the exception stay in the list, so a
-                // name can appear twice.
+                // If the WMI query throws a ManagementException, or WMI is missing (Mono throws
+                // NotImplementedException), the list falls back to every name from COM1 to COM255.
+                // Ports found before the exception stay in the list, so a name can appear twice.
                 for (int i = 1; i < 256; i++)
                     usedPorts.Add(new LookUpEditItemInfo<string>() { Name = "COM" + i.ToString(), Value = "COM" + i.ToString() });
             }

@@ -401,6 +401,72 @@ namespace LORBETIA
             #endregion
         }
 
+        /// <summary>
+        /// The allowed SMS numbers are editable only while SMS is on and the number restriction is
+        /// ticked.
+        /// </summary>
+        private void CheckSmsNumberRestriction()
+        {
+            bool restricted = lue_SmsConfiguration_Status.EditValue != null && lue_SmsConfiguration_Status.EditValue.ToString() == "1" && cb_SmsConfiguration_SmsNumberRestriction.Checked;
+            txt_SmsConfiguration_AllowedNumber1.Enabled = restricted;
+            txt_SmsConfiguration_AllowedNumber2.Enabled = restricted;
+            txt_SmsConfiguration_AllowedNumber3.Enabled = restricted;
+        }
+
+        /// <summary>
+        /// The allowed gateway IPs are editable only while the gateway IP restriction is ticked.
+        /// </summary>
+        private void CheckGatewayIpRestricition()
+        {
+            txt_RoleConfiguration_GatewayAllowedIp1.Enabled = cb_RoleConfiguration_GatewayIpRestriction.Checked;
+            txt_RoleConfiguration_GatewayAllowedIp2.Enabled = cb_RoleConfiguration_GatewayIpRestriction.Checked;
+            txt_RoleConfiguration_GatewayAllowedIp3.Enabled = cb_RoleConfiguration_GatewayIpRestriction.Checked;
+        }
+
+        /// <summary>
+        /// The allowed configuration IPs are editable only while the configuration IP restriction
+        /// is ticked.
+        /// </summary>
+        private void CheckConfigurationIpRestriction()
+        {
+            txt_RoleConfiguration_ConfigurationAllowedIp1.Enabled = cb_RoleConfiguration_ConfigurationIpRestriction.Checked;
+            txt_RoleConfiguration_ConfigurationAllowedIp2.Enabled = cb_RoleConfiguration_ConfigurationIpRestriction.Checked;
+            txt_RoleConfiguration_ConfigurationAllowedIp3.Enabled = cb_RoleConfiguration_ConfigurationIpRestriction.Checked;
+        }
+
+        /// <summary>
+        /// The log settings and the ten query rows are editable only while the log is on.
+        /// </summary>
+        private void CheckLogActive()
+        {
+            txt_LogConfiguration_SerialTimeout.Enabled = cb_LogConfiguration_LogActive.Checked;
+            txt_LogConfiguration_QueryPeriod.Enabled = cb_LogConfiguration_LogActive.Checked;
+            txt_LogConfiguration_NtpAddress.Enabled = cb_LogConfiguration_LogActive.Checked;
+            txt_LogConfiguration_NtpPort.Enabled = cb_LogConfiguration_LogActive.Checked;
+
+            for (int i = 0; i < 10; i++)
+            {
+                LogCheckBox[i].Enabled = cb_LogConfiguration_LogActive.Checked;
+                CheckLogNActive(i + 1);
+            }
+        }
+
+        /// <summary>
+        /// The fields of query row LogNr (1-based) are editable only while the log and the row are
+        /// on.
+        /// </summary>
+        private void CheckLogNActive(int LogNr)
+        {
+            int LogIndex = LogNr - 1;
+            bool rowOn = cb_LogConfiguration_LogActive.Checked && LogCheckBox[LogIndex].Checked;
+
+            LogProtocol[LogIndex].Enabled = rowOn;
+            LogSlaveId[LogIndex].Enabled = rowOn;
+            LogFunction[LogIndex].Enabled = rowOn;
+            LogAddress[LogIndex].Enabled = rowOn;
+            LogQuantity[LogIndex].Enabled = rowOn;
+        }
+
         private void ribbonButtonConnection_Disconnect2_ItemClick(object sender, ItemClickEventArgs e)
         {
             Disconnect();
@@ -429,8 +495,9 @@ namespace LORBETIA
                     {
                         Boolean isConnected = false;
 
-                        _tcpConnection = new TcpAccessLayer(System.Net.IPAddress.Parse(txt_Connection_IPAddressClientMode.Text),
+                        _tcpConnection = new ELBEVEL.Communication.TcpAccessLayer(System.Net.IPAddress.Parse(txt_Connection_IPAddressClientMode.Text),
                                                             int.Parse(txt_Connection_PortClientMode.Text));
+                        _tcpConnection.SetReadTimeout(Program.AppUserSettings.GIOTCPReadTimeout);
                         isConnected = _tcpConnection.Connect();
                         if (isConnected)
                         {
@@ -559,8 +626,9 @@ namespace LORBETIA
                     {
                         Boolean isConnected = false;
 
-                        _tcpConnection = new TcpAccessLayer(System.Net.IPAddress.Parse(txt_Connection_IPAddressClientMode.Text),
+                        _tcpConnection = new ELBEVEL.Communication.TcpAccessLayer(System.Net.IPAddress.Parse(txt_Connection_IPAddressClientMode.Text),
                                                                     int.Parse(txt_Connection_PortClientMode.Text));
+                        _tcpConnection.SetReadTimeout(Program.AppUserSettings.GIOTCPReadTimeout);
                         isConnected = _tcpConnection.Connect();
                         if (isConnected)
                         {

@@ -123,6 +123,135 @@ namespace LORBETIA
             } 
         }
 
+        /// <summary>
+        /// Shows the sub-page of the chosen role: 0 server, 1 client. The sub-page headers are
+        /// hidden, so this is the only way between them.
+        /// </summary>
+        private void lue_RoleConfiguration_Type_EditValueChanged(object sender, EventArgs e)
+        {
+            if (this.lue_RoleConfiguration_Type.EditValue != null)
+            {
+                this.tabControlRole.SelectedTabPageIndex = Convert.ToInt32(this.lue_RoleConfiguration_Type.EditValue);
+            }
+        }
+
+        /// <summary>
+        /// Shows the sub-page of the chosen operation: 0 serial master, 1 transparent.
+        /// </summary>
+        private void lue_OperationConfiguration_Type_EditValueChanged(object sender, EventArgs e)
+        {
+            if (this.lue_OperationConfiguration_Type.EditValue != null)
+            {
+                this.tabControlOperation.SelectedTabPageIndex = Convert.ToInt32(this.lue_OperationConfiguration_Type.EditValue);
+            }
+        }
+
+        /// <summary>
+        /// The request and response protocols belong to the Modbus gateway conversion (0) only;
+        /// pass-through (1) disables them, as LoadData does.
+        /// </summary>
+        private void lue_OperationConfiguration_Conversion_EditValueChanged(object sender, EventArgs e)
+        {
+            bool gateway = this.lue_OperationConfiguration_Conversion.EditValue != null && this.lue_OperationConfiguration_Conversion.EditValue.ToString() == "0";
+            this.lue_OperationConfiguration_ConversionRequest.Enabled = gateway;
+            this.lue_OperationConfiguration_ConversionResponse.Enabled = gateway;
+        }
+
+        /// <summary>
+        /// The SMS fields are editable only while SMS is on (1); the allowed numbers also need the
+        /// number restriction.
+        /// </summary>
+        private void lue_SmsConfiguration_Status_EditValueChanged(object sender, EventArgs e)
+        {
+            bool smsOn = this.lue_SmsConfiguration_Status.EditValue != null && this.lue_SmsConfiguration_Status.EditValue.ToString() == "1";
+            this.txt_SmsConfiguration_ServiceNumber.Enabled = smsOn;
+            this.txt_SmsConfiguration_ServiceType.Enabled = smsOn;
+            this.cb_SmsConfiguration_SmsNumberRestriction.Enabled = smsOn;
+            CheckSmsNumberRestriction();
+        }
+
+        private void cb_SmsConfiguration_SmsNumberRestriction_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckSmsNumberRestriction();
+        }
+
+        private void cb_RoleConfiguration_GatewayIpRestriction_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckGatewayIpRestricition();
+        }
+
+        private void cb_RoleConfiguration_ConfigurationIpRestriction_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckConfigurationIpRestriction();
+        }
+
+        private void cb_LogConfiguration_LogActive_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckLogActive();
+        }
+
+        private void cb_LogConfiguration_OnOff1_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckLogNActive(1);
+        }
+
+        private void cb_LogConfiguration_OnOff2_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckLogNActive(2);
+        }
+
+        private void cb_LogConfiguration_OnOff3_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckLogNActive(3);
+        }
+
+        private void cb_LogConfiguration_OnOff4_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckLogNActive(4);
+        }
+
+        private void cb_LogConfiguration_OnOff5_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckLogNActive(5);
+        }
+
+        private void cb_LogConfiguration_OnOff6_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckLogNActive(6);
+        }
+
+        private void cb_LogConfiguration_OnOff7_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckLogNActive(7);
+        }
+
+        private void cb_LogConfiguration_OnOff8_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckLogNActive(8);
+        }
+
+        private void cb_LogConfiguration_OnOff9_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckLogNActive(9);
+        }
+
+        private void cb_LogConfiguration_OnOff10_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckLogNActive(10);
+        }
+
+        /// <summary>
+        /// The tab headers are hidden, so the keyboard may not switch pages either (Ctrl+Tab,
+        /// Ctrl+PageUp, Ctrl+PageDown).
+        /// </summary>
+        private void tabControlMain_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && (e.KeyCode == Keys.Tab || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown))
+            {
+                e.Handled = true;
+            }
+        }
+
         private void btnCopyToClipboard_Click(object sender, EventArgs e)
         {
             // copy operation
@@ -155,6 +284,14 @@ namespace LORBETIA
                 // above; swapping them puts the pin in the wrong place. z=20 is the zoom level.
                 Process.Start("https://yandex.com/maps/?ll=" + _deviceConfigurationPackage._DeviceInfo.location.longitude + "," + _deviceConfigurationPackage._DeviceInfo.location.latitude + "&z=20");
             } 
+        }
+
+        /// <summary>
+        /// The firmware is not updated from this program, so the link only says so.
+        /// </summary>
+        private void linkLbl_DeviceInformation_FirmwareUpdate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            WinHelper.ShowMessageBoxInformation(Program.AppActiveLanguage.GetLocalizedString("MSG_INFO_FirmwareUpdate"), "");
         }
 
         private void btn_Connection_ConnectWithSerial_Click(object sender, EventArgs e)
@@ -317,6 +454,15 @@ namespace LORBETIA
                 // same buttons.
                 this.btn_statusBarDropDown_SelectLanguage.LinksPersistInfo.Add(new LinkPersistInfo(button));
             }
+        }
+
+        /// <summary>
+        /// Switches to the language whose code the clicked button holds in its Hint.
+        /// </summary>
+        private void btn_statusBarButton_LanguageButton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Program.SetLanguage(e.Item.Hint);
+            LocalizeForm();
         }
     }
 }

@@ -18,6 +18,8 @@ namespace LORBETIA
 {
     public partial class FrmGioApp
     {
+        private System.ComponentModel.IContainer components = null;
+
         private void InitializeComponent()
         {
             components = new Container();

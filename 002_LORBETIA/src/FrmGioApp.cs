@@ -10,14 +10,7 @@ namespace LORBETIA
 	using DevExpress.XtraEditors.Controls;
 	using DevExpress.XtraEditors.Repository;
 	using GIO.Communication;
-	using GIO.Communication.EventArguments;
-	using GIO.Communication.GIOProtocol.MessageTypesPayload;
-	using GIO.Communication.GIOProtocol.MessageTypes;
-	using GIO.Communication.GIOProtocol.Messages;
-	using GIO.Communication.ModbusProtocol.MessageTypes;
-	using GIO.Communication.ModbusProtocol.Messages;
 	using System.Net.NetworkInformation;
-	using GIO.Communication.AbstractProtocolLayer;
 
 	#endregion
 
@@ -34,13 +27,13 @@ namespace LORBETIA
 		/// Stays null until a serial link is opened. Check for null before use, because a TCP
 		/// session leaves this field unset.
 		/// </summary>
-		public SerialAccessLayer _serialConnection = null;
+		public ELBEVEL.Communication.SerialAccessLayer _serialConnection = null;
 		/// <summary>
 		/// Stays null until a TCP link is opened, in either client or server mode. Serial sessions
 		/// leave it null, so at most one of the two access layers is expected to be set for a given
 		/// connection type.
 		/// </summary>
-		public TcpAccessLayer _tcpConnection = null;
+		public ELBEVEL.Communication.TcpAccessLayer _tcpConnection = null;
         /// <summary>
         /// Created when the form is constructed, so this reference is not null even before a device
         /// is read. Code that fills it from a device or writes it to one can rely on an instance
