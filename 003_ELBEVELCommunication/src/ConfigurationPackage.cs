@@ -69,8 +69,8 @@ namespace ELBEVEL.Communication
         {
             string body = HttpMessage.GetReplyBody(reply);
 
-            _DeviceData = Deserialize<AllConfigurationData>(body);
-            _NewDeviceData = Deserialize<AllConfigurationData>(body);
+            _DeviceData = HttpMessage.ReadJson<AllConfigurationData>(body);
+            _NewDeviceData = HttpMessage.ReadJson<AllConfigurationData>(body);
 
             if (_DeviceData.serial == null || _DeviceData.network == null)
                 throw new Exception("MSG_ERR_ReadRequestResponseDataException");
@@ -83,33 +83,16 @@ namespace ELBEVEL.Communication
         {
             string body = HttpMessage.GetReplyBody(reply);
 
-            _DeviceRunTimeData = Deserialize<RunTimeData>(body);
-            _NewDeviceRunTimeData = Deserialize<RunTimeData>(body);
+            _DeviceRunTimeData = HttpMessage.ReadJson<RunTimeData>(body);
+            _NewDeviceRunTimeData = HttpMessage.ReadJson<RunTimeData>(body);
         }
 
         public void SetReadInfoDataFromBytes(byte[] reply)
         {
-            _DeviceInfo = Deserialize<AllInfoData>(HttpMessage.GetReplyBody(reply));
+            _DeviceInfo = HttpMessage.ReadJson<AllInfoData>(HttpMessage.GetReplyBody(reply));
 
             if (_DeviceInfo.product == null || _DeviceInfo.production == null)
                 throw new Exception("MSG_ERR_ReadRequestResponseDataException");
-        }
-
-        private T Deserialize<T>(string body) where T : class
-        {
-            T data = null;
-            try
-            {
-                data = _serializer.Deserialize<T>(body);
-            }
-            catch (Exception)
-            {
-            }
-
-            if (data == null)
-                throw new Exception("MSG_ERR_ReadRequestResponseDataException");
-
-            return data;
         }
 
         #endregion

@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Web.Script.Serialization;
 
 namespace ELBEVEL.Communication
 {
@@ -64,6 +65,26 @@ namespace ELBEVEL.Communication
             int bodyStart = text.IndexOf("\r\n\r\n", StringComparison.Ordinal);
 
             return bodyStart < 0 ? "" : text.Substring(bodyStart + 4);
+        }
+        /// <summary>
+        /// A reply body read as compact JSON into T. Throws with a localization key as message
+        /// when it cannot be read.
+        /// </summary>
+        public static T ReadJson<T>(string body) where T : class
+        {
+            T data = null;
+            try
+            {
+                data = new JavaScriptSerializer().Deserialize<T>(body);
+            }
+            catch (Exception)
+            {
+            }
+
+            if (data == null)
+                throw new Exception("MSG_ERR_ReadRequestResponseDataException");
+
+            return data;
         }
     }
 }

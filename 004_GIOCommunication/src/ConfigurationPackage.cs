@@ -120,8 +120,8 @@ namespace GIO.Communication
         {
             string body = HttpMessage.GetReplyBody(reply);
 
-            _DeviceData = Deserialize<GioConfigurationData>(body);
-            _NewDeviceData = Deserialize<GioConfigurationData>(body);
+            _DeviceData = HttpMessage.ReadJson<GioConfigurationData>(body);
+            _NewDeviceData = HttpMessage.ReadJson<GioConfigurationData>(body);
 
             //the device does not send its password; a new one is set here by the window
             _NewDeviceData.security = new Security();
@@ -129,50 +129,33 @@ namespace GIO.Communication
 
         public void SetReadInfoDataFromBytes(byte[] reply)
         {
-            _DeviceInfo = Deserialize<GioInfoData>(HttpMessage.GetReplyBody(reply));
+            _DeviceInfo = HttpMessage.ReadJson<GioInfoData>(HttpMessage.GetReplyBody(reply));
         }
 
         public void SetLogInfoDataFromBytes(byte[] reply)
         {
             string body = HttpMessage.GetReplyBody(reply);
 
-            _DeviceLogInfo = Deserialize<LogInfo>(body);
-            _NewDeviceLogInfo = Deserialize<LogInfo>(body);
+            _DeviceLogInfo = HttpMessage.ReadJson<LogInfo>(body);
+            _NewDeviceLogInfo = HttpMessage.ReadJson<LogInfo>(body);
         }
 
         public void SetLogQueryInfoDataFromBytes(byte[] reply, int queryNr)
         {
             string body = HttpMessage.GetReplyBody(reply);
 
-            _DeviceLogQueryInfo[queryNr - 1] = Deserialize<LogQueryInfo>(body);
-            _NewDeviceLogQueryInfo[queryNr - 1] = Deserialize<LogQueryInfo>(body);
+            _DeviceLogQueryInfo[queryNr - 1] = HttpMessage.ReadJson<LogQueryInfo>(body);
+            _NewDeviceLogQueryInfo[queryNr - 1] = HttpMessage.ReadJson<LogQueryInfo>(body);
         }
 
         public void SetLogQueryDatesDataFromBytes(byte[] reply, int queryNr)
         {
-            _DeviceLogQueryDates[queryNr - 1] = Deserialize<LogQueryDates>(HttpMessage.GetReplyBody(reply));
+            _DeviceLogQueryDates[queryNr - 1] = HttpMessage.ReadJson<LogQueryDates>(HttpMessage.GetReplyBody(reply));
         }
 
         public void SetLogRecordsDataFromBytes(byte[] reply)
         {
-            _DeviceLogRecords = Deserialize<LogRecords>(HttpMessage.GetReplyBody(reply));
-        }
-
-        private T Deserialize<T>(string body) where T : class
-        {
-            T data = null;
-            try
-            {
-                data = _serializer.Deserialize<T>(body);
-            }
-            catch (Exception)
-            {
-            }
-
-            if (data == null)
-                throw new Exception("MSG_ERR_ReadRequestResponseDataException");
-
-            return data;
+            _DeviceLogRecords = HttpMessage.ReadJson<LogRecords>(HttpMessage.GetReplyBody(reply));
         }
 
         #endregion

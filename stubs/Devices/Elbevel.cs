@@ -7,15 +7,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-using System.Web.Script.Serialization;
 
 namespace DeviceStandIn
 {
-    public class ElbevelDevice : IDevice
+    public class ElbevelDevice : HttpDevice
     {
-        const string PasswordHeader = "X-Device-Password";
-
-        readonly JavaScriptSerializer _json = new JavaScriptSerializer();
         readonly Dictionary<string, object> _state;
 
         // writes waiting for the save command
@@ -31,60 +27,11 @@ namespace DeviceStandIn
 
         Dictionary<string, object> Configuration => Section("configuration");
 
-        public int FrameLength(byte[] data, bool overTcp)
+        protected override string Password => (string)_state["password"];
+
+        protected override byte[] Route(string method, string target, Dictionary<string, object> written)
         {
-            string text = Encoding.UTF8.GetString(data);
-            int headerEnd = text.IndexOf("\r\n\r\n", StringComparison.Ordinal);
-            if (headerEnd < 0)
-                return 0;
-
-            string contentLength;
-            int length = Headers(text.Substring(0, headerEnd)).TryGetValue("Content-Length", out contentLength) ? int.Parse(contentLength) : 0;
-            int headerBytes = Encoding.UTF8.GetByteCount(text.Substring(0, headerEnd + 4));
-
-            return data.Length >= headerBytes + length ? headerBytes + length : 0;
-        }
-
-        static Dictionary<string, string> Headers(string head)
-        {
-            var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            string[] lines = head.Split(new[] { "\r\n" }, StringSplitOptions.None);
-            for (int i = 1; i < lines.Length; i++)
-            {
-                int colon = lines[i].IndexOf(':');
-                if (colon > 0)
-                    headers[lines[i].Substring(0, colon).Trim()] = lines[i].Substring(colon + 1).Trim();
-            }
-
-            return headers;
-        }
-
-        public byte[] Reply(byte[] request, bool overTcp)
-        {
-            string text = Encoding.UTF8.GetString(request);
-            int headerEnd = text.IndexOf("\r\n\r\n", StringComparison.Ordinal);
-            string head = text.Substring(0, headerEnd);
-            string body = text.Substring(headerEnd + 4);
-            string[] requestLine = head.Split(new[] { "\r\n" }, StringSplitOptions.None)[0].Split(' ');
-
-            string password;
-            if (overTcp && !(Headers(head).TryGetValue(PasswordHeader, out password) && password == (string)_state["password"]))
-                return Answer("HTTP/1.1 401 Unauthorized", null);
-
-            if (requestLine.Length != 3 || requestLine[2] != "HTTP/1.1")
-                return BadRequest();
-
-            string route = requestLine[0] + " " + requestLine[1];
-            Dictionary<string, object> written = null;
-            if (requestLine[0] == "POST")
-            {
-                try { written = _json.DeserializeObject(body) as Dictionary<string, object>; }
-                catch (ArgumentException) { }
-                if (written == null)
-                    return BadRequest();
-            }
-
-            switch (route)
+            switch (method + " " + target)
             {
                 case "GET /config":
                     return Ok(new Dictionary<string, object> { { "serial", Configuration["serial"] }, { "network", Configuration["network"] } });
@@ -159,22 +106,7 @@ namespace DeviceStandIn
             return Ok(null);
         }
 
-        byte[] Ok(object body) => Answer("HTTP/1.1 200 OK", body == null ? null : _json.Serialize(body));
-
-        byte[] BadRequest() => Answer("HTTP/1.1 400 Bad Request", null);
-
-        static byte[] Answer(string status, string body)
-        {
-            byte[] bodyBytes = Encoding.UTF8.GetBytes(body ?? "");
-            byte[] head = Encoding.UTF8.GetBytes(status + "\r\nContent-Type: application/json\r\nContent-Length: " + bodyBytes.Length + "\r\n\r\n");
-            var reply = new byte[head.Length + bodyBytes.Length];
-            Buffer.BlockCopy(head, 0, reply, 0, head.Length);
-            Buffer.BlockCopy(bodyBytes, 0, reply, head.Length, bodyBytes.Length);
-
-            return reply;
-        }
-
         /// <summary>The device calling the program announces itself with its info.</summary>
-        public byte[] Hello() => Encoding.UTF8.GetBytes(_json.Serialize(Section("info")));
+        public override byte[] Hello() => Encoding.UTF8.GetBytes(_json.Serialize(Section("info")));
     }
 }

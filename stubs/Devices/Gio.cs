@@ -10,16 +10,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Web.Script.Serialization;
 
 namespace DeviceStandIn
 {
-    public class GioDevice : IDevice
+    public class GioDevice : HttpDevice
     {
-        const string PasswordHeader = "X-Device-Password";
         static readonly string[] ConfigurationSections = { "role", "operation", "serial", "apn", "sms" };
-
-        readonly JavaScriptSerializer _json = new JavaScriptSerializer();
 
         // what the device works with, and the same with the writes waiting for the save command
         Dictionary<string, object> _saved, _staged;
@@ -38,65 +34,17 @@ namespace DeviceStandIn
         static Dictionary<string, object> Query(Dictionary<string, object> state, int number) =>
             (Dictionary<string, object>)((object[])state["queries"])[number - 1];
 
-        public int FrameLength(byte[] data, bool overTcp)
+        protected override string Password => (string)_saved["password"];
+
+        protected override byte[] Route(string method, string target, Dictionary<string, object> written)
         {
-            string text = Encoding.UTF8.GetString(data);
-            int headerEnd = text.IndexOf("\r\n\r\n", StringComparison.Ordinal);
-            if (headerEnd < 0)
-                return 0;
-
-            string contentLength;
-            int length = Headers(text.Substring(0, headerEnd)).TryGetValue("Content-Length", out contentLength) ? int.Parse(contentLength) : 0;
-            int headerBytes = Encoding.UTF8.GetByteCount(text.Substring(0, headerEnd + 4));
-
-            return data.Length >= headerBytes + length ? headerBytes + length : 0;
-        }
-
-        static Dictionary<string, string> Headers(string head)
-        {
-            var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            string[] lines = head.Split(new[] { "\r\n" }, StringSplitOptions.None);
-            for (int i = 1; i < lines.Length; i++)
-            {
-                int colon = lines[i].IndexOf(':');
-                if (colon > 0)
-                    headers[lines[i].Substring(0, colon).Trim()] = lines[i].Substring(colon + 1).Trim();
-            }
-
-            return headers;
-        }
-
-        public byte[] Reply(byte[] request, bool overTcp)
-        {
-            string text = Encoding.UTF8.GetString(request);
-            int headerEnd = text.IndexOf("\r\n\r\n", StringComparison.Ordinal);
-            string head = text.Substring(0, headerEnd);
-            string body = text.Substring(headerEnd + 4);
-            string[] requestLine = head.Split(new[] { "\r\n" }, StringSplitOptions.None)[0].Split(' ');
-
-            string password;
-            if (overTcp && !(Headers(head).TryGetValue(PasswordHeader, out password) && password == (string)_saved["password"]))
-                return Answer("HTTP/1.1 401 Unauthorized", null);
-
-            if (requestLine.Length != 3 || requestLine[2] != "HTTP/1.1")
-                return BadRequest();
-
-            Dictionary<string, object> written = null;
-            if (requestLine[0] == "POST")
-            {
-                try { written = _json.DeserializeObject(body) as Dictionary<string, object>; }
-                catch (ArgumentException) { }
-                if (written == null)
-                    return BadRequest();
-            }
-
             // /log/query/N[/dates | /records/DATE] names query N of 1..10
-            string[] path = requestLine[1].Split('/');
+            string[] path = target.Split('/');
             int number = 0;
             if (path.Length >= 4 && path[1] == "log" && path[2] == "query" && !(int.TryParse(path[3], out number) && number >= 1 && number <= 10))
                 return BadRequest();
 
-            string route = requestLine[0] + " " + (number > 0 ? "/log/query/N" + (path.Length > 4 ? "/" + path[4] : "") : requestLine[1]);
+            string route = method + " " + (number > 0 ? "/log/query/N" + (path.Length > 4 ? "/" + path[4] : "") : target);
             switch (route)
             {
                 case "GET /config":
@@ -185,22 +133,7 @@ namespace DeviceStandIn
             return Ok(null);
         }
 
-        byte[] Ok(object body) => Answer("HTTP/1.1 200 OK", body == null ? null : _json.Serialize(body));
-
-        byte[] BadRequest() => Answer("HTTP/1.1 400 Bad Request", null);
-
-        static byte[] Answer(string status, string body)
-        {
-            byte[] bodyBytes = Encoding.UTF8.GetBytes(body ?? "");
-            byte[] head = Encoding.UTF8.GetBytes(status + "\r\nContent-Type: application/json\r\nContent-Length: " + bodyBytes.Length + "\r\n\r\n");
-            var reply = new byte[head.Length + bodyBytes.Length];
-            Buffer.BlockCopy(head, 0, reply, 0, head.Length);
-            Buffer.BlockCopy(bodyBytes, 0, reply, head.Length, bodyBytes.Length);
-
-            return reply;
-        }
-
         /// <summary>The device calling the program announces itself with its info.</summary>
-        public byte[] Hello() => Encoding.UTF8.GetBytes(_json.Serialize(Section(_saved, "info")));
+        public override byte[] Hello() => Encoding.UTF8.GetBytes(_json.Serialize(Section(_saved, "info")));
     }
 }
