@@ -111,14 +111,14 @@ namespace DevExpress.XtraEditors
         public new BorderStyles BorderStyle { get; set; }
         public bool AllowHtmlString { get; set; }
 
-        /// <summary>Default and Horizontal fit the label to its text, Vertical grows its height to the wrapped text, None keeps the size.</summary>
+        /// <summary>Default and Horizontal fit the label to its one-line text, Vertical grows its height to the wrapped text, None and wrapped text keep the size.</summary>
         public LabelAutoSizeMode AutoSizeMode
         {
             get { return _autoSizeMode; }
             set
             {
                 _autoSizeMode = value;
-                AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
+                AutoSize = (value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal) && Appearance.TextOptions.WordWrap != WordWrap.Wrap;
                 FitHeight();
             }
         }
@@ -296,7 +296,7 @@ namespace DevExpress.XtraEditors
             bool isNull = e.Index < 0 || e.Index >= Items.Count;
             string text = (isNull ? Properties.NullText : Items[e.Index].ToString()) ?? "";
             Color color = isNull ? SystemColors.GrayText : ((e.State & DrawItemState.Selected) != 0 ? SystemColors.HighlightText : ForeColor);
-            TextRenderer.DrawText(e.Graphics, text, e.Font ?? Font, e.Bounds, color, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+            TextRenderer.DrawText(e.Graphics, text, e.Font ?? Font, e.Bounds, color, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
             e.DrawFocusRectangle();
         }
 
