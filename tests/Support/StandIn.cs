@@ -64,7 +64,7 @@ namespace LORBETIA.Tests
         {
             Port = port;
             _pty = pty;
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceStandIn.exe");
+            string exe = Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "DeviceStandIn.exe");
             _process = new Process
             {
                 StartInfo = new ProcessStartInfo("mono", $"\"{exe}\" {family} {args}")
