@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using ELBEVEL.Communication;
 using Xunit;
+using static LORBETIA.Tests.WindowDriver;
 
 namespace LORBETIA.Tests
 {
@@ -16,40 +17,13 @@ namespace LORBETIA.Tests
     {
         const string Password = "elb1234";
 
-        static T Field<T>(object form, string name) =>
-            (T)typeof(FrmElbevelApp).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
-        static object Call(object form, string method, params object[] args) =>
-            typeof(FrmElbevelApp).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-
-        static string L(string key) => Program.AppActiveLanguage.GetLocalizedString(key);
-
-        static string Text(FrmElbevelApp w, string control) => Field<Control>(w, control).Text;
-
         static LookUpEdit Lookup(FrmElbevelApp w, string name) => Field<LookUpEdit>(w, name);
-
-        static void Click(FrmElbevelApp w, string item)
-        {
-            if (item.StartsWith("btn_")) Field<SimpleButton>(w, item).PerformClick();
-            else Field<BarItem>(w, item).PerformClick();
-        }
-
-        static int Page(FrmElbevelApp w) => Field<XtraTabControl>(w, "tabControlMain").SelectedTabPageIndex;
-
-        static string Status(FrmElbevelApp w) => Field<BarItem>(w, "lbl_statusBarLabel_ConnectionStatus").Caption;
 
         static FrmElbevelApp Open()
         {
             var window = new FrmElbevelApp();
             window.Show();
             return window;
-        }
-
-        /// <summary>Disconnects and closes without the exit question.</summary>
-        static void Close(FrmElbevelApp window)
-        {
-            Call(window, "Disconnect");
-            window.Dispose();
         }
 
         static void ConnectTcp(FrmElbevelApp w, StandIn device, string password = Password)

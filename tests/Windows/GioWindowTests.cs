@@ -8,37 +8,18 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using Xunit;
+using static LORBETIA.Tests.WindowDriver;
 
 namespace LORBETIA.Tests
 {
     /// <summary>FrmGioApp driven by its own handlers against the gio device stand-in.</summary>
     public class GioWindowTests
     {
-        static T Field<T>(object form, string name) =>
-            (T)typeof(FrmGioApp).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-
-        static object Call(object form, string method, params object[] args) =>
-            typeof(FrmGioApp).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-
-        static string L(string key) => Program.AppActiveLanguage.GetLocalizedString(key);
-
-        static string Text(FrmGioApp w, string control) => Field<Control>(w, control).Text;
-
         static bool Enabled(FrmGioApp w, string control) => Field<Control>(w, control).Enabled;
-
-        static void Click(FrmGioApp w, string item)
-        {
-            object control = Field<object>(w, item);
-            if (control is BarItem barItem) barItem.PerformClick(); else ((IButtonControl)control).PerformClick();
-        }
 
         static void Set(FrmGioApp w, string lookUp, object value) => Field<LookUpEdit>(w, lookUp).EditValue = value;
 
         static object Value(FrmGioApp w, string lookUp) => Field<LookUpEdit>(w, lookUp).EditValue;
-
-        static int Page(FrmGioApp w, string tab = "tabControlMain") => Field<XtraTabControl>(w, tab).SelectedTabPageIndex;
-
-        static string Status(FrmGioApp w) => Field<BarItem>(w, "lbl_statusBarLabel_ConnectionStatus").Caption;
 
         static FrmGioApp Open()
         {
@@ -47,13 +28,6 @@ namespace LORBETIA.Tests
             var window = new FrmGioApp();
             window.Show();
             return window;
-        }
-
-        /// <summary>Disconnects and closes without the exit question.</summary>
-        static void Close(FrmGioApp window)
-        {
-            Call(window, "Disconnect");
-            window.Dispose();
         }
 
         static void ConnectTcp(FrmGioApp w, StandIn device, string password = "1234")

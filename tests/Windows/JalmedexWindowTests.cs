@@ -8,38 +8,18 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using Xunit;
+using static LORBETIA.Tests.WindowDriver;
 
 namespace LORBETIA.Tests
 {
     /// <summary>FrmJalmedexApp driven by its own handlers against the jalmedex device stand-in.</summary>
     public class JalmedexWindowTests
     {
-        static T Field<T>(object form, string name) =>
-            (T)typeof(FrmJalmedexApp).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
-        static object Call(object form, string method, params object[] args) =>
-            typeof(FrmJalmedexApp).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-
-        static string L(string key) => Program.AppActiveLanguage.GetLocalizedString(key);
-
-        static string Text(FrmJalmedexApp w, string control) => Field<Control>(w, control).Text;
-
-        static void Click(FrmJalmedexApp w, string item) => Field<BarItem>(w, item).PerformClick();
-
-        static int Page(FrmJalmedexApp w, string tab = "tabControlMain") => Field<XtraTabControl>(w, tab).SelectedTabPageIndex;
-
         static FrmJalmedexApp Open()
         {
             var window = new FrmJalmedexApp();
             window.Show();
             return window;
-        }
-
-        /// <summary>Disconnects and closes without the exit question.</summary>
-        static void Close(FrmJalmedexApp window)
-        {
-            Call(window, "Disconnect");
-            window.Dispose();
         }
 
         static void ConnectTcp(FrmJalmedexApp w, StandIn device, string password = "jal1234")

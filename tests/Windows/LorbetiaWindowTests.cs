@@ -8,42 +8,20 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using Xunit;
+using static LORBETIA.Tests.WindowDriver;
 
 namespace LORBETIA.Tests
 {
     /// <summary>FrmLorbetiaApp driven by its own handlers against the lorbetia device stand-in.</summary>
     public class LorbetiaWindowTests
     {
-        static T Field<T>(object form, string name) =>
-            (T)typeof(FrmLorbetiaApp).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
-        static object Call(object form, string method, params object[] args) =>
-            typeof(FrmLorbetiaApp).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-
-        static string L(string key) => Program.AppActiveLanguage.GetLocalizedString(key);
-
-        static string Text(FrmLorbetiaApp w, string control) => Field<Control>(w, control).Text;
-
         static void SetText(FrmLorbetiaApp w, string control, string text) => Field<Control>(w, control).Text = text;
-
-        static void Click(FrmLorbetiaApp w, string item) => Field<BarItem>(w, item).PerformClick();
-
-        static string Status(FrmLorbetiaApp w) => Field<BarItem>(w, "lbl_statusBarLabel_ConnectionStatus").Caption;
-
-        static int Page(FrmLorbetiaApp w) => Field<XtraTabControl>(w, "tabControlMain").SelectedTabPageIndex;
 
         static FrmLorbetiaApp Open()
         {
             var window = new FrmLorbetiaApp();
             window.Show();
             return window;
-        }
-
-        /// <summary>Disconnects and closes without the exit question.</summary>
-        static void Close(FrmLorbetiaApp window)
-        {
-            Call(window, "Disconnect");
-            window.Dispose();
         }
 
         static void ConnectUsb(FrmLorbetiaApp w)

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static LORBETIA.Tests.WindowDriver;
 
 namespace LORBETIA.Tests
 {
@@ -116,9 +117,6 @@ namespace LORBETIA.Tests
                 Assert.Equal(keys[0], keys[1]);
             }
         }
-
-        private static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
 
         private static void Raise(Control control, string method) =>
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null).Invoke(control, new object[] { EventArgs.Empty });
