@@ -556,7 +556,6 @@ namespace LORBETIA
 						// form is not reloaded.
 						tcpOK = false;
 						_tcpConnection = new ELBEVEL.Communication.TcpAccessLayer(IPAddress.Parse(txt_Connection_IPAddressClientMode.Text), int.Parse(txt_Connection_PortClientMode.Text));
-						_tcpConnection.SetReadTimeout(Program.AppUserSettings.GIOTCPReadTimeout);
 						tcpOK = _tcpConnection.Connect();							
 					}
 

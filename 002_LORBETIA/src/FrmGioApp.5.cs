@@ -497,7 +497,6 @@ namespace LORBETIA
 
                         _tcpConnection = new ELBEVEL.Communication.TcpAccessLayer(System.Net.IPAddress.Parse(txt_Connection_IPAddressClientMode.Text),
                                                             int.Parse(txt_Connection_PortClientMode.Text));
-                        _tcpConnection.SetReadTimeout(Program.AppUserSettings.GIOTCPReadTimeout);
                         isConnected = _tcpConnection.Connect();
                         if (isConnected)
                         {
@@ -628,7 +627,6 @@ namespace LORBETIA
 
                         _tcpConnection = new ELBEVEL.Communication.TcpAccessLayer(System.Net.IPAddress.Parse(txt_Connection_IPAddressClientMode.Text),
                                                                     int.Parse(txt_Connection_PortClientMode.Text));
-                        _tcpConnection.SetReadTimeout(Program.AppUserSettings.GIOTCPReadTimeout);
                         isConnected = _tcpConnection.Connect();
                         if (isConnected)
                         {

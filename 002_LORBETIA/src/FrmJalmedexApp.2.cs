@@ -21,6 +21,8 @@ using System.Net.Sockets;
 using System.Threading;
 using System.IO;
 using System.Text.RegularExpressions;
+using GIO.Communication;
+using LORBETIA.Communication;
 using System.Net.NetworkInformation;
 using LORBETIA.Properties;
 using Settings = LORBETIA.Properties.Settings;
