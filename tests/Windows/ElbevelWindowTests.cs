@@ -259,17 +259,8 @@ namespace LORBETIA.Tests
                 Click(w, "btn_Connection_RefreshComPorts");
                 Assert.Equal(255, ((System.Collections.IList)Lookup(w, "lue_Connection_ComPort").Properties.DataSource).Count);
 
-                var keys = new[] { Keys.Control | Keys.Tab, Keys.Control | Keys.PageDown, Keys.Tab }.Select(k => new KeyEventArgs(k)).ToList();
-                keys.ForEach(k => Call(w, "tabControlMain_KeyDown", null, k));
-                Assert.Equal(new[] { true, true, false }, keys.Select(k => k.Handled));
-
-                boxes.Answer = DialogResult.No;
-                w.Close();
-                Assert.Equal(L("MSG_ASK_ExitApplication"), boxes.Messages.Last());
-                Assert.False(w.IsDisposed);
-                boxes.Answer = DialogResult.Yes;
-                w.Close();
-                Assert.True(w.IsDisposed);
+                PageKeysAreHeld(w);
+                ClosingAsksFirst(w, boxes);
             }
         }
 

@@ -325,7 +325,7 @@ namespace LORBETIA.Tests
         }
 
         [Fact]
-        public void CopyLanguageAboutFirmwareLinkRefreshAndClose()
+        public void CopyLanguageAboutFirmwareLinkRefreshKeysAndClose()
         {
             using (var device = StandIn.Tcp("gio"))
             using (ProgramFolder.Started())
@@ -356,13 +356,8 @@ namespace LORBETIA.Tests
                 Click(w, "btn_Connection_RefreshComPorts");
                 Assert.Equal(255, ((System.Collections.IList)Field<LookUpEdit>(w, "lue_Connection_ComPort").Properties.DataSource).Count);
 
-                boxes.Answer = DialogResult.No;
-                w.Close();
-                Assert.Equal(L("MSG_ASK_ExitApplication"), boxes.Messages.Last());
-                Assert.False(w.IsDisposed);
-                boxes.Answer = DialogResult.Yes;
-                w.Close();
-                Assert.True(w.IsDisposed);
+                PageKeysAreHeld(w);
+                ClosingAsksFirst(w, boxes);
             }
         }
 

@@ -35,7 +35,7 @@ namespace LORBETIA.Tests
             ((System.Collections.IEnumerable)Field<LookUpEdit>(w, lookUp).Properties.DataSource).Cast<LookUpEditItemInfo>().Select(i => i.Value).ToList();
 
         [Fact]
-        public void UsbConnectShowsTheDevice()
+        public void UsbConnectShowsTheDevice_WriteSavesAndDisconnects()
         {
             using (var device = StandIn.Serial("jalmedex", "COM7"))
             using (ProgramFolder.Started())
@@ -52,6 +52,13 @@ namespace LORBETIA.Tests
                     new[] { Text(w, "txt_DeviceInformation_DeviceName"), Text(w, "txt_DeviceInformation_SerialNumber"), Text(w, "txt_DeviceInformation_FirmwareVersion"), Text(w, "txt_DeviceInformation_BuildDate") });
                 Assert.Equal(L("lbl_statusBarLabel_ConnectionStatus_Connected_Usb"), Field<BarItem>(w, "lbl_statusBarLabel_ConnectionStatus").Caption);
                 Assert.False(Field<BarItem>(w, "ribbonCheckButtonOperation_SecurityConfiguration").Enabled);
+
+                Field<TextEdit>(w, "txt_NetworkConfiguration_WebserverPort").Text = "8080";
+                Click(w, "ribbonButtonConnection_Write");
+                Assert.Equal(L("MSG_INFO_USBWriteSuccessfull"), boxes.Messages.Single());
+                Assert.Equal(1, Page(w));
+                Field<SimpleButton>(w, "btn_Connection_SerialConnect").PerformClick();
+                Assert.Equal("8080", Text(w, "txt_NetworkConfiguration_WebserverPort"));
                 Close(w);
             }
         }
@@ -217,7 +224,7 @@ namespace LORBETIA.Tests
         }
 
         [Fact]
-        public void LanguageAboutFirmwareLinkRefreshAndClose()
+        public void LanguageAboutFirmwareLinkRefreshKeysAndClose()
         {
             using (var device = StandIn.Tcp("jalmedex"))
             using (ProgramFolder.Started())
@@ -241,11 +248,8 @@ namespace LORBETIA.Tests
                 Field<SimpleButton>(w, "btn_Connection_RefreshComPorts").PerformClick();
                 Assert.Equal(255, ((System.Collections.IList)Field<LookUpEdit>(w, "lue_Connection_ComPort").Properties.DataSource).Count);
 
-                boxes.Answer = DialogResult.No;
-                w.Close();
-                Assert.Equal(L("MSG_ASK_ExitApplication"), boxes.Messages.Last());
-                Assert.False(w.IsDisposed);
-                Close(w);
+                PageKeysAreHeld(w);
+                ClosingAsksFirst(w, boxes);
             }
         }
 

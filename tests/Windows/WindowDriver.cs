@@ -1,7 +1,9 @@
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
+using Xunit;
 
 namespace LORBETIA.Tests
 {
@@ -28,6 +30,26 @@ namespace LORBETIA.Tests
         public static int Page(Form w, string tab = "tabControlMain") => Field<XtraTabControl>(w, tab).SelectedTabPageIndex;
 
         public static string Status(Form w) => Field<BarItem>(w, "lbl_statusBarLabel_ConnectionStatus").Caption;
+
+        /// <summary>Ctrl+Tab and Ctrl+PageDown are kept from switching the main pages; Tab alone is not.</summary>
+        public static void PageKeysAreHeld(Form w)
+        {
+            var keys = new[] { Keys.Control | Keys.Tab, Keys.Control | Keys.PageDown, Keys.Tab }.Select(k => new KeyEventArgs(k)).ToList();
+            keys.ForEach(k => Call(w, "tabControlMain_KeyDown", null, k));
+            Assert.Equal(new[] { true, true, false }, keys.Select(k => k.Handled));
+        }
+
+        /// <summary>Closing asks first: No keeps the window, Yes closes it.</summary>
+        public static void ClosingAsksFirst(Form w, MessageBoxes boxes)
+        {
+            boxes.Answer = DialogResult.No;
+            w.Close();
+            Assert.Equal(L("MSG_ASK_ExitApplication"), boxes.Messages.Last());
+            Assert.False(w.IsDisposed);
+            boxes.Answer = DialogResult.Yes;
+            w.Close();
+            Assert.True(w.IsDisposed);
+        }
 
         /// <summary>Disconnects and closes without the exit question.</summary>
         public static void Close(Form window)
