@@ -110,7 +110,7 @@ namespace DevExpress.XtraBars
 
         private static Image ImageOf(object images, int index)
         {
-            return (images as ImageCollection)?.Images[index];
+            return (images as ImageCollection)?.ImageAt(index);
         }
     }
 

@@ -63,8 +63,19 @@ namespace DevExpress.Utils
     {
         public ImageCollection(IContainer container) { container?.Add(this); }
 
+        private Image _blank;
+
         public Images Images { get; } = new Images();
-        public Size ImageSize { get; set; }
+        public Size ImageSize { get; set; } = new Size(16, 16);
+
+        /// <summary>The image at index; where the collection lacks it (no art here), a blank one of ImageSize.</summary>
+        internal Image ImageAt(int index)
+        {
+            if (index < 0 || Images[index] != null) return Images[index];
+            if (_blank == null || _blank.Size != ImageSize) _blank = new Bitmap(ImageSize.Width, ImageSize.Height);
+            return _blank;
+        }
+
         public ImageCollectionStreamer ImageStream { get; set; }
 
         public void BeginInit() { }

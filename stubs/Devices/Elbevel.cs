@@ -106,7 +106,9 @@ namespace DeviceStandIn
             return Ok(null);
         }
 
-        /// <summary>The device calling the program announces itself with its info.</summary>
-        public override byte[] Hello() => Encoding.UTF8.GetBytes(_json.Serialize(Section("info")));
+        public override byte[] Hello()
+        {
+            throw new NotSupportedException("the ELBEVEL device never calls the program");
+        }
     }
 }
