@@ -52,10 +52,19 @@ namespace LORBETIA
                     {
                         bool result = false;
 
-                        _tcpConnection =
-                            new ELBEVEL.Communication.TcpAccessLayer(System.Net.IPAddress.Parse(txt_Connection_IPAddress.Text),
-                                                                 int.Parse(txt_Connection_Port.Text));
-                        result = _tcpConnection.Connect();
+                        try
+                        {
+                            _tcpConnection =
+                                new ELBEVEL.Communication.TcpAccessLayer(System.Net.IPAddress.Parse(txt_Connection_IPAddress.Text),
+                                                                     int.Parse(txt_Connection_Port.Text));
+                            result = _tcpConnection.Connect();
+                        }
+                        catch (Exception ax)
+                        {
+                            HideWaitForm(1000);
+                            WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(ax.Message), "");
+                            Disconnect();
+                        }
                         if (result)
                         {
                             TCPWrite();

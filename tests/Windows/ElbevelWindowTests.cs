@@ -152,6 +152,13 @@ namespace LORBETIA.Tests
 
                 Click(w, "ribbonButtonConnection_Write");
                 Assert.Equal(L("MSG_ERR_NoHaveChangesToWrite"), boxes.Messages.Last());
+
+                // the device is gone by the time of the next write
+                device.Dispose();
+                Field<Control>(w, "txt_NetworkConfiguration_GatewayListenPort").Text = "700";
+                Click(w, "ribbonButtonConnection_Write");
+                Assert.Equal(L("MSG_ERR_SocketException"), boxes.Messages.Last());
+                Assert.Equal(1, Page(w));
                 Close(w);
             }
         }
