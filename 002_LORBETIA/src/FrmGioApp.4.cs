@@ -213,10 +213,10 @@ namespace LORBETIA
                 ManagementObjectSearcher search = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
                 foreach (ManagementObject sp in search.Get())
                 {
-                    // The port name is everything after the first "(" with every ")" removed and
+                    // The port name is everything after the "(" of the last "(COM" with every ")" removed and
                     // the ends trimmed. For example, "USB Serial Device (COM3)" gives "COM3". The
                     // full caption is kept as Name for the drop-down list.
-                    usedPorts.Add(new LookUpEditItemInfo<string>() { Name = sp["Caption"].ToString(), Value = sp["Caption"].ToString().Substring(sp["Caption"].ToString().IndexOf("(") + 1).Replace(")", "").Trim() });
+                    usedPorts.Add(new LookUpEditItemInfo<string>() { Name = sp["Caption"].ToString(), Value = sp["Caption"].ToString().Substring(sp["Caption"].ToString().LastIndexOf("(COM") + 1).Replace(")", "").Trim() });
                 }
             }
             catch (Exception ex) when (ex is ManagementException || ex is NotImplementedException)
