@@ -78,6 +78,10 @@ namespace LORBETIA
             try
             {
                 byte[] saveData = _tcpConnection.SendSaveRequest(GetDevicePasswordBytes());
+                if (!this.CheckResult(saveData))
+                {
+                    throw new InvalidOperationException(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_GPRSWriteError"));
+                }
                 this.HideWaitForm(0x3e8);
                 WinHelper.ShowMessageBoxInformation(Program.AppActiveLanguage.GetLocalizedString("MSG_INFO_GPRSWriteSuccessfull"), "");
                 this.Disconnect();
