@@ -357,13 +357,13 @@ namespace LORBETIA
             {
                 ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2",
                                 "SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
-                // The value is the text after the first "(" with every ")" removed. For example,
+                // The value is the text after the "(" of the last "(COM" with every ")" removed. For example,
                 // "USB Serial Port (COM3)" becomes "COM3".
                 foreach (ManagementObject queryObj in searcher.Get())
                     lstComPorts.Add(new LookUpEditItemInfo<string>
                     {
                         Name = queryObj["Caption"].ToString(),
-                        Value = queryObj["Caption"].ToString().Substring(queryObj["Caption"].ToString().IndexOf("(") + 1).Replace(")", "").Trim()
+                        Value = queryObj["Caption"].ToString().Substring(queryObj["Caption"].ToString().LastIndexOf("(COM") + 1).Replace(")", "").Trim()
                     });
             }
             catch (Exception ex) when (ex is ManagementException || ex is NotImplementedException)

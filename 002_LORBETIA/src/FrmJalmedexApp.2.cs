@@ -497,8 +497,7 @@ namespace LORBETIA
             try
             {
                 // Finds serial devices by captions containing "(COM". The value is the text after
-                // the first "(" with every ")" removed, so "USB Serial (COM3)" gives "COM3". A
-                // caption with an earlier parenthesis gives the wrong value.
+                // the "(" of the last "(COM" with every ")" removed, so "USB Serial (COM3)" gives "COM3".
                 ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2",
                     "SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
 
@@ -507,7 +506,7 @@ namespace LORBETIA
                     list.Add(new LookUpEditItemInfo<string>
                     {
                         Name = queryObj["Caption"].ToString(),
-                        Value = queryObj["Caption"].ToString().Substring(queryObj["Caption"].ToString().IndexOf("(") + 1).Replace(")", "").Trim()
+                        Value = queryObj["Caption"].ToString().Substring(queryObj["Caption"].ToString().LastIndexOf("(COM") + 1).Replace(")", "").Trim()
                     });
                 }
             }

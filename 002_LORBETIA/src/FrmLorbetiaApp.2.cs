@@ -499,7 +499,7 @@ namespace LORBETIA
 
         /// <summary>
         /// Lists COM ports by querying WMI for PnP devices whose caption contains "(COM". The port
-        /// name is the caption text after the first "(", with ")" removed.
+        /// name is the caption text after the "(" of the last "(COM", with ")" removed.
         /// </summary>
         private void LoadComPorts()
         {
@@ -509,7 +509,7 @@ namespace LORBETIA
                 ManagementObjectSearcher searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
                 foreach (ManagementObject obj in searcher.Get())
                 {
-                    comPortItems.Add(new LookUpEditItemInfo<string>() { Name = obj["Caption"].ToString(), Value = obj["Caption"].ToString().Substring(obj["Caption"].ToString().IndexOf("(") + 1).Replace(")", "").Trim() });
+                    comPortItems.Add(new LookUpEditItemInfo<string>() { Name = obj["Caption"].ToString(), Value = obj["Caption"].ToString().Substring(obj["Caption"].ToString().LastIndexOf("(COM") + 1).Replace(")", "").Trim() });
                 }
             }
             catch (Exception ex) when (ex is ManagementException || ex is NotImplementedException)
