@@ -557,7 +557,10 @@ namespace LORBETIA
             {
                 // The connection is dropped whether the save succeeds or fails. The next session
                 // has to reconnect and re-read the device.
-                _serialConnection.SendSaveRequest();
+                if (!CheckResult(_serialConnection.SendSaveRequest()))
+                {
+                    throw new InvalidOperationException(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_ConfigurationWriteError"));
+                }
 
                 Disconnect();
 
