@@ -31,9 +31,7 @@ namespace LORBETIA
 		/// </summary>
 		private bool ValidateRoleConfiguration()
 		{			
-			int temp, temp2;
-            temp = 0;
-            temp2 = 0;
+			int gatewayRetryInterval, configurationRetryInterval;
 
 			if (lue_RoleConfiguration_Type.EditValue == null)
 			{
@@ -63,10 +61,10 @@ namespace LORBETIA
                       string.IsNullOrWhiteSpace(txt_RoleConfiguration_ConfigurationServerPort.Text) ||
                       !IpAddressRegex.Match(txt_RoleConfiguration_ConfigurationServer1Ip.Text).Success ||
                       string.IsNullOrWhiteSpace(txt_RoleConfiguration_ConfigurationRetryInterval.Text) ||
-                      !int.TryParse(txt_RoleConfiguration_GatewayRetryInterval.Text, out temp) ||
-                      !int.TryParse(txt_RoleConfiguration_ConfigurationRetryInterval.Text, out temp2) ||
-                      temp < 1000 || temp > 600000 ||
-                      temp2 <1000 || temp2 > 600000)
+                      !int.TryParse(txt_RoleConfiguration_GatewayRetryInterval.Text, out gatewayRetryInterval) ||
+                      !int.TryParse(txt_RoleConfiguration_ConfigurationRetryInterval.Text, out configurationRetryInterval) ||
+                      gatewayRetryInterval < 1000 || gatewayRetryInterval > 600000 ||
+                      configurationRetryInterval <1000 || configurationRetryInterval > 600000)
 				{
 					return false;
 				}
@@ -160,11 +158,7 @@ namespace LORBETIA
 		/// </summary>
 		private bool ValidateOperationConfiguration()
 		{		
-			int temp, temp2, temp3, temp4;
-            temp = 0;
-            temp2 = 0;
-            temp3 = 0;
-            temp4 = 0;
+			int requestTimeout, responseTimeout, communicationTimeout, maxPacketLength;
 
 			if (lue_OperationConfiguration_Type.EditValue == null)
 			{
@@ -177,10 +171,10 @@ namespace LORBETIA
 				if (lue_OperationConfiguration_Conversion.EditValue == null ||
 					  string.IsNullOrWhiteSpace(txt_OperationConfiguration_RequestTimeout.Text) ||
 					  string.IsNullOrWhiteSpace(txt_OperationConfiguration_ResponseTimeout.Text) ||
-					  !int.TryParse(txt_OperationConfiguration_RequestTimeout.Text, out temp) ||
-					  !int.TryParse(txt_OperationConfiguration_ResponseTimeout.Text, out temp2) ||
-					  temp < 1000 || temp > 600000 ||
-					  temp2 < 1000 || temp2 > 600000)
+					  !int.TryParse(txt_OperationConfiguration_RequestTimeout.Text, out requestTimeout) ||
+					  !int.TryParse(txt_OperationConfiguration_ResponseTimeout.Text, out responseTimeout) ||
+					  requestTimeout < 1000 || requestTimeout > 600000 ||
+					  responseTimeout < 1000 || responseTimeout > 600000)
 				{
 					return false;
 				}
@@ -203,10 +197,10 @@ namespace LORBETIA
 				if ( string.IsNullOrWhiteSpace(txt_OperationConfiguration_CommunicationTimeout.Text) ||
 					  lue_OperationConfiguration_SerialIdleChar.EditValue == null ||
 					  string.IsNullOrWhiteSpace(txt_OperationConfiguration_SerialMaxPacketLength.Text) ||
-					  !int.TryParse(txt_OperationConfiguration_CommunicationTimeout.Text, out temp3) ||
-					  !int.TryParse(txt_OperationConfiguration_SerialMaxPacketLength.Text, out temp4) ||
-					  temp3 < 1000 || temp3 > 600000 ||
-					  temp4 < 16 || temp4 > 1460)
+					  !int.TryParse(txt_OperationConfiguration_CommunicationTimeout.Text, out communicationTimeout) ||
+					  !int.TryParse(txt_OperationConfiguration_SerialMaxPacketLength.Text, out maxPacketLength) ||
+					  communicationTimeout < 1000 || communicationTimeout > 600000 ||
+					  maxPacketLength < 16 || maxPacketLength > 1460)
 				{
 					return false;
 				}
