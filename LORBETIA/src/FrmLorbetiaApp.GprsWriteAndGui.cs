@@ -108,22 +108,22 @@ namespace LORBETIA
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_NoDataReceivedFromDevice"), "");
                 return false;
             }
-            byte[] singleSucessRequest = new byte[] { 0x4b, 0x4c, 0x4d, 0x5f, 0, 0, 0x67, 4 };
+            byte[] singleSuccessReply = new byte[] { 0x4b, 0x4c, 0x4d, 0x5f, 0, 0, 0x67, 4 };
             byte[] singleAuthenticationError = new byte[] { 0x4b, 0x4c, 0x4d, 0x5f, 1, 0, 0x67, 4 };
             byte[] singleBadRequestError = new byte[] { 0x4b, 0x4c, 0x4d, 0x5f, 2, 0, 0x67, 4 };
-            byte[] buffer4 = new byte[8];
-            Buffer.BlockCopy(readBuffer, 0, buffer4, 0, 8);
-            if (buffer4.SequenceEqual<byte>(singleSucessRequest))
+            byte[] replyHeader = new byte[8];
+            Buffer.BlockCopy(readBuffer, 0, replyHeader, 0, 8);
+            if (replyHeader.SequenceEqual<byte>(singleSuccessReply))
             {
                 return true;
             }
-            if (buffer4.SequenceEqual<byte>(singleAuthenticationError))
+            if (replyHeader.SequenceEqual<byte>(singleAuthenticationError))
             {
                 this.HideWaitForm(0x3e8);
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_AuthenticationErrorReceived"), "");
                 return false;
             }
-            if (buffer4.SequenceEqual<byte>(singleBadRequestError))
+            if (replyHeader.SequenceEqual<byte>(singleBadRequestError))
             {
                 this.HideWaitForm(0x3e8);
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_BadRequestErrorReceived"), "");
