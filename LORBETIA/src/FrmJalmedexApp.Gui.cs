@@ -536,7 +536,7 @@ namespace LORBETIA
             var selectedComPort = Settings.Default.Connection_ComPort;
             // Selects the saved port if it is still present; otherwise the first port in the list.
             // When the list is empty nothing is selected.
-            if ((list.Count > 0) && (list.Any(x => (string)x.Value == selectedComPort)))
+            if ((list.Count > 0) && (list.Any(x => x.Value == selectedComPort)))
             {
                 lue_Connection_ComPort.EditValue = selectedComPort;
             }

@@ -61,7 +61,7 @@ namespace LORBETIA
             }
             catch (Exception exception)
             {
-                this.HideWaitForm(0x3e8);
+                this.HideWaitForm(1000);
                 // The exception message is passed through localization, so it can be a resource
                 // key or already localized text.
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(exception.Message), "");
@@ -82,13 +82,13 @@ namespace LORBETIA
                 {
                     throw new InvalidOperationException(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_GPRSWriteError"));
                 }
-                this.HideWaitForm(0x3e8);
+                this.HideWaitForm(1000);
                 WinHelper.ShowMessageBoxInformation(Program.AppActiveLanguage.GetLocalizedString("MSG_INFO_GPRSWriteSuccessfull"), "");
                 this.Disconnect();
             }
             catch (Exception exception)
             {
-                this.HideWaitForm(0x3e8);
+                this.HideWaitForm(1000);
                 WinHelper.ShowMessageBoxError(Program.AppActiveLanguage.GetLocalizedString(exception.Message), "");
                 this.Disconnect();
             }
@@ -104,7 +104,7 @@ namespace LORBETIA
             // A null, empty or shorter-than-header reply is reported here and counts as a failure.
             if ((readBuffer == null) || (readBuffer.Length < 8))
             {
-                this.HideWaitForm(0x3e8);
+                this.HideWaitForm(1000);
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_NoDataReceivedFromDevice"), "");
                 return false;
             }
@@ -119,13 +119,13 @@ namespace LORBETIA
             }
             if (replyHeader.SequenceEqual<byte>(singleAuthenticationError))
             {
-                this.HideWaitForm(0x3e8);
+                this.HideWaitForm(1000);
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_AuthenticationErrorReceived"), "");
                 return false;
             }
             if (replyHeader.SequenceEqual<byte>(singleBadRequestError))
             {
-                this.HideWaitForm(0x3e8);
+                this.HideWaitForm(1000);
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_BadRequestErrorReceived"), "");
                 return false;
             }
@@ -191,11 +191,11 @@ namespace LORBETIA
                     break;
 
                 case 2:
-                    requestTimeout *= 0x3e8;
+                    requestTimeout *= 1000;
                     break;
 
                 case 3:
-                    requestTimeout *= 0xea60;
+                    requestTimeout *= 60000;
                     break;
             }
             // Same conversion for the response timeout, so both values share one unit before they
@@ -206,11 +206,11 @@ namespace LORBETIA
                     break;
 
                 case 2:
-                    responseTimeout *= 0x3e8;
+                    responseTimeout *= 1000;
                     break;
 
                 case 3:
-                    responseTimeout *= 0xea60;
+                    responseTimeout *= 60000;
                     break;
             }
             // The request timeout must be strictly greater than the response timeout after
@@ -336,7 +336,7 @@ namespace LORBETIA
             if (this._connectionTimeoutTimer == null)
             {
                 this._connectionTimeoutTimer = new System.Windows.Forms.Timer();
-                this._connectionTimeoutTimer.Interval = 0x3e8;
+                this._connectionTimeoutTimer.Interval = 1000;
                 this._connectionTimeoutTimer.Tick += new EventHandler(this._connectionTimeoutTimer_Tick);
             }
             if ((this._connectionTimeoutTimer != null) && this._connectionTimeoutTimer.Enabled)
@@ -516,7 +516,7 @@ namespace LORBETIA
             {
                 // If the WMI query fails, or WMI is missing (Mono throws NotImplementedException),
                 // the list falls back to COM1 through COM255.
-                for (int i = 1; i < 0x100; i++)
+                for (int i = 1; i < 256; i++)
                 {
                     comPortItems.Add(new LookUpEditItemInfo<string>()
                     {
