@@ -24,8 +24,7 @@ namespace LORBETIA
 {
     public partial class FrmGioApp : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        #region ProgramCode
-        #region Custom Events
+        #region Windows Form Designer generated code
         /// <summary>
         /// Every password box here shares one RegEx mask (letters, digits and !?.*_#-) and an
         /// 8-character limit; the server-mode serial number accepts 1 to 11 digits.
@@ -668,7 +667,6 @@ namespace LORBETIA
             // 
             this.txt_DeviceInformation_SerialNumber.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75F);
         }
-        #endregion
         #endregion
     }
 }

@@ -2,11 +2,10 @@ namespace LORBETIA
 {
     public partial class FrmJalmedexApp : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        #region -- COMPONENT PART 6 ------------------------------------------ POSITION ::: 007
+        #region Windows Form Designer generated code
 
         private void InitializeComponentPart6()
         {
-            #region -------- COMPONENT INITIALIZING PART ---------------
 
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmJalmedexApp));
 
@@ -176,9 +175,8 @@ namespace LORBETIA
             this.ResumeLayout(false);
             this.PerformLayout();
 
-            #endregion
         }
 
-        #endregion ------------------------------------------------------------------------
+        #endregion
     }
 }
