@@ -363,7 +363,7 @@ namespace LORBETIA
         /// Repeats only the log date part of LoadData, refreshing the date pickers and get-data
         /// buttons without touching the other configuration controls.
         /// </summary>
-        private void LoadData2()
+        private void LoadLogDates()
         {
             #region Log Query Configuration
 
@@ -537,7 +537,7 @@ namespace LORBETIA
                 return;
             }
 
-            if (!ValidateRoleConfiguration2())
+            if (!ValidateRolePortsDiffer())
             {
                 WinHelper.ShowMessageBoxWarning(Program.AppActiveLanguage.GetLocalizedString("MSG_ERR_ValidateRoleConfiguration2"), "");
                 return;

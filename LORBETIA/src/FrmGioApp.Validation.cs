@@ -133,7 +133,7 @@ namespace LORBETIA
 		/// dereferenced without a null check. Gateway and configuration ports must differ, compared
 		/// as raw text.
 		/// </summary>
-		private bool ValidateRoleConfiguration2()
+		private bool ValidateRolePortsDiffer()
 		{
 			if (lue_RoleConfiguration_Type.EditValue.ToString() == "0")
 			{
@@ -509,7 +509,7 @@ namespace LORBETIA
 								}
 							}
 
-							LoadData2();
+							LoadLogDates();
 						}
 						catch (Exception ex)
 						{
@@ -575,7 +575,7 @@ namespace LORBETIA
 							_tcpConnection.Disconnect();
 							_tcpConnection = null;
 						}
-						LoadData2();
+						LoadLogDates();
 					}
 				}
 				catch (Exception ex)
