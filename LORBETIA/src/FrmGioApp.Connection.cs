@@ -61,12 +61,12 @@ namespace LORBETIA
             Thread.Sleep(1000);
         }
 
-        private void FrmLorbetiaApp_Load(object sender, EventArgs e)
+        private void FrmGioApp_Load(object sender, EventArgs e)
         {
             LoadDefaultGUI();
         }
 
-        private void FrmLorbetiaApp_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmGioApp_FormClosing(object sender, FormClosingEventArgs e)
         {
             // ExitApplication returning false cancels the close and leaves any open connection
             // untouched.

@@ -262,8 +262,8 @@ namespace LORBETIA
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.StatusBar = this.rcMainStatusBar;
             this.Text = "Gateway Master - LORBETIA Configuration Interface";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmLorbetiaApp_FormClosing);
-            this.Load += new System.EventHandler(this.FrmLorbetiaApp_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmGioApp_FormClosing);
+            this.Load += new System.EventHandler(this.FrmGioApp_Load);
             ((System.ComponentModel.ISupportInitialize)(this.cb_LogConfiguration_LogActive.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rcMainRibbon)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barAndDockingController)).EndInit();
