@@ -30,14 +30,14 @@ namespace LORBETIA
         /// The ten log-query rows are kept as parallel arrays. Index 0..9 maps to the designer
         /// controls suffixed 1..10, so row i of every array belongs to the same on-screen query.
         /// </summary>
-        private DevExpress.XtraEditors.CheckEdit[] LogCheckBox = new DevExpress.XtraEditors.CheckEdit[10];
-        private DevExpress.XtraEditors.LookUpEdit[] LogProtocol = new DevExpress.XtraEditors.LookUpEdit[10];
-        private DevExpress.XtraEditors.LookUpEdit[] LogSlaveId = new DevExpress.XtraEditors.LookUpEdit[10];
-        private DevExpress.XtraEditors.LookUpEdit[] LogFunction = new DevExpress.XtraEditors.LookUpEdit[10];
-        private DevExpress.XtraEditors.TextEdit[] LogAddress = new DevExpress.XtraEditors.TextEdit[10];
-        private DevExpress.XtraEditors.LookUpEdit[] LogQuantity = new DevExpress.XtraEditors.LookUpEdit[10];
-        private DevExpress.XtraEditors.LookUpEdit[] LogDate = new DevExpress.XtraEditors.LookUpEdit[10];
-        private System.Windows.Forms.Button[] LogGetData = new System.Windows.Forms.Button[10];
+        private DevExpress.XtraEditors.CheckEdit[] LogCheckBox = new DevExpress.XtraEditors.CheckEdit[GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT];
+        private DevExpress.XtraEditors.LookUpEdit[] LogProtocol = new DevExpress.XtraEditors.LookUpEdit[GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT];
+        private DevExpress.XtraEditors.LookUpEdit[] LogSlaveId = new DevExpress.XtraEditors.LookUpEdit[GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT];
+        private DevExpress.XtraEditors.LookUpEdit[] LogFunction = new DevExpress.XtraEditors.LookUpEdit[GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT];
+        private DevExpress.XtraEditors.TextEdit[] LogAddress = new DevExpress.XtraEditors.TextEdit[GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT];
+        private DevExpress.XtraEditors.LookUpEdit[] LogQuantity = new DevExpress.XtraEditors.LookUpEdit[GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT];
+        private DevExpress.XtraEditors.LookUpEdit[] LogDate = new DevExpress.XtraEditors.LookUpEdit[GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT];
+        private System.Windows.Forms.Button[] LogGetData = new System.Windows.Forms.Button[GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT];
 
         /// <summary>
         /// Stays at the 2000-01-01 value until a serial read completes. It is reset to that value
@@ -358,7 +358,7 @@ namespace LORBETIA
 
                 if (_deviceConfigurationPackage._DeviceLogInfo.active)
                 {
-                    for (int i = 0; i < 10; i++)
+                    for (int i = 0; i < GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT; i++)
                     {
                         // Query numbers on the wire are 1-based here: array slot i is requested as
                         // query i + 1.
@@ -450,7 +450,7 @@ namespace LORBETIA
                     // changed query rows are not sent at all.
                     if (cb_LogConfiguration_LogActive.Checked)
                     {
-                        for (int i = 0; i < 10; i++)
+                        for (int i = 0; i < GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT; i++)
                         {
                             if (_deviceConfigurationPackage.HasAnyChangesLogQueryConfiguration(i))
                             {
@@ -527,7 +527,7 @@ namespace LORBETIA
 
                 if (_deviceConfigurationPackage._DeviceLogInfo.active)
                 {
-                    for (int i = 0; i < 10; i++)
+                    for (int i = 0; i < GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT; i++)
                     {
                         readBuffer = _tcpConnection.SendRequest(_deviceConfigurationPackage.GetLogQueryInfoCommandBytes(i + 1, Properties.Settings.Default.Connection_Password, DeviceHostPort()));
                         _deviceConfigurationPackage.SetLogQueryInfoDataFromBytes(readBuffer, i + 1);
@@ -619,7 +619,7 @@ namespace LORBETIA
 
                     if (cb_LogConfiguration_LogActive.Checked)
                     {
-                        for (int i = 0; i < 10; i++)
+                        for (int i = 0; i < GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT; i++)
                         {
                             if (_deviceConfigurationPackage.HasAnyChangesLogQueryConfiguration(i))
                             {

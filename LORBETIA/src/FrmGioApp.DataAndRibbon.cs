@@ -295,7 +295,7 @@ namespace LORBETIA
                 // Exactly ten log queries are read, indexes 0 to 9, matching the ten log control
                 // arrays. Each slot whose query is missing or inactive gets the "None" prompt, so
                 // no date list is offered for it.
-                for (int i = 0; i < 10; i++)
+                for (int i = 0; i < ConfigurationPackage.LOG_QUERY_COUNT; i++)
                 {
                     if (_deviceConfigurationPackage._DeviceLogQueryInfo[i] != null)
                     {
@@ -369,7 +369,7 @@ namespace LORBETIA
 
             if (_deviceConfigurationPackage._DeviceLogQueryInfo != null)
             {
-                for (int i = 0; i < 10; i++)
+                for (int i = 0; i < ConfigurationPackage.LOG_QUERY_COUNT; i++)
                 {
                     if (_deviceConfigurationPackage._DeviceLogQueryInfo[i] != null)
                     {
@@ -444,7 +444,7 @@ namespace LORBETIA
             txt_LogConfiguration_NtpAddress.Enabled = cb_LogConfiguration_LogActive.Checked;
             txt_LogConfiguration_NtpPort.Enabled = cb_LogConfiguration_LogActive.Checked;
 
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < ConfigurationPackage.LOG_QUERY_COUNT; i++)
             {
                 LogCheckBox[i].Enabled = cb_LogConfiguration_LogActive.Checked;
                 CheckLogNActive(i + 1);

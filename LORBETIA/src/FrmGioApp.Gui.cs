@@ -103,7 +103,7 @@ namespace LORBETIA
             txt_LogConfiguration_NtpPort.Text = "";
 
             // The log section has a fixed 10 rows. The loop indexes each Log* array from 0 to 9.
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < ConfigurationPackage.LOG_QUERY_COUNT; i++)
             {
                 LogCheckBox[i].Checked = false;
                 LogProtocol[i].EditValue = null;
@@ -168,7 +168,7 @@ namespace LORBETIA
             
             // Each of the 10 log rows gets its own binding of the same lists. The Log* control
             // arrays must hold at least 10 entries.
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < ConfigurationPackage.LOG_QUERY_COUNT; i++)
             {
                 LoadLookUpEdit(LogProtocol[i], LookUpEditHelper.SelectAllSerialModBusProtocolForGio(), "lbl_LogInformation_HeaderProtocol_Text");
                 LoadLookUpEdit(LogSlaveId[i], LookUpEditHelper.SelectAllSlaveIdForGio(), "lbl_LogInformation_HeaderSlaveId_Text");

@@ -250,7 +250,7 @@ namespace LORBETIA
             // The bound of 10 is fixed. Each of the LogProtocol, LogSlaveId, LogFunction,
             // LogQuantity and LogDate arrays must hold at least 10 editors, or this loop throws
             // IndexOutOfRangeException. The ten GetLogDates buttons above match this count.
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < GIO.Communication.ConfigurationPackage.LOG_QUERY_COUNT; i++)
             {
                 LogProtocol[i].Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");
                 LogSlaveId[i].Properties.NullText = Program.AppActiveLanguage.GetLocalizedString("lue_SelectBox_NullValueText");

@@ -427,7 +427,7 @@ namespace LORBETIA
 		/// </summary>
 		private bool ValidateLogQueryConfiguration()
 		{
-			for (int i = 0; i < 10; i++)
+			for (int i = 0; i < ConfigurationPackage.LOG_QUERY_COUNT; i++)
 			{
 				if (LogCheckBox[i].Checked)
 				{
@@ -492,7 +492,7 @@ namespace LORBETIA
 							byte[] result = null;
 							if (_deviceConfigurationPackage._DeviceLogInfo.active)
 							{
-								for (int i = 0; i < 10; i++)
+								for (int i = 0; i < ConfigurationPackage.LOG_QUERY_COUNT; i++)
 								{
 									// Only queries marked active in the data last read from the
 									// device (_DeviceLogQueryInfo, not _NewDeviceLogQueryInfo) are
@@ -558,7 +558,7 @@ namespace LORBETIA
 						byte[] result = null;
 						if (_deviceConfigurationPackage._DeviceLogInfo.active)
 						{
-							for (int i = 0; i < 10; i++)
+							for (int i = 0; i < ConfigurationPackage.LOG_QUERY_COUNT; i++)
 							{
 								if (_deviceConfigurationPackage._DeviceLogQueryInfo[i].active)
 								{
