@@ -231,7 +231,7 @@ namespace LORBETIA
         {
             // Each page button selects its own tab index and clears the other check buttons, so
             // only one stays checked. The indices 2 to 7 must match the tab order in the designer.
-            tabControlMain.SelectedTabPageIndex = 2;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.DeviceInformation;
             ribbonCheckButtonInformation_GSMInformation.Checked = false;
             ribbonCheckButtonOperation_SerialConfiguration.Checked = false;
             ribbonCheckButtonOperation_ApnConfiguration.Checked = false;
@@ -241,7 +241,7 @@ namespace LORBETIA
 
         private void ribbonCheckButtonInformation_GSMInformation_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 3;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.GSMInformation;
             ribbonCheckButtonInformation_DeviceInformation.Checked = false;
             ribbonCheckButtonOperation_SerialConfiguration.Checked = false;
             ribbonCheckButtonOperation_ApnConfiguration.Checked = false;
@@ -251,7 +251,7 @@ namespace LORBETIA
 
         private void ribbonCheckButtonOperation_SerialConfiguration_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 4;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.SerialConfiguration;
             ribbonCheckButtonInformation_DeviceInformation.Checked = false;
             ribbonCheckButtonInformation_GSMInformation.Checked = false;
             ribbonCheckButtonOperation_ApnConfiguration.Checked = false;
@@ -261,7 +261,7 @@ namespace LORBETIA
 
         private void ribbonCheckButtonOperation_ApnConfiguration_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 5;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.APNConfiguration;
             ribbonCheckButtonInformation_DeviceInformation.Checked = false;
             ribbonCheckButtonInformation_GSMInformation.Checked = false;
             ribbonCheckButtonOperation_SerialConfiguration.Checked = false;
@@ -271,7 +271,7 @@ namespace LORBETIA
 
         private void ribbonCheckButtonOperation_GatewayConfiguration_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 6;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.GatewayConfiguration;
             ribbonCheckButtonInformation_DeviceInformation.Checked = false;
             ribbonCheckButtonInformation_GSMInformation.Checked = false;
             ribbonCheckButtonOperation_SerialConfiguration.Checked = false;
@@ -281,7 +281,7 @@ namespace LORBETIA
 
         private void ribbonCheckButtonOperation_SecurityConfiguration_ItemClick(object sender, ItemClickEventArgs e)
         {
-            tabControlMain.SelectedTabPageIndex = 7;
+            tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.SecurityConfiguration;
             ribbonCheckButtonInformation_DeviceInformation.Checked = false;
             ribbonCheckButtonInformation_GSMInformation.Checked = false;
             ribbonCheckButtonOperation_SerialConfiguration.Checked = false;
@@ -300,7 +300,7 @@ namespace LORBETIA
         {
             // If the button for the page already open is clicked, it is checked again here, so it
             // cannot be toggled off while its page is showing.
-            if (tabControlMain.SelectedTabPageIndex == 2)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.DeviceInformation)
             {
                 ((BarCheckItem) e.Item).Checked = true;
             }
@@ -308,7 +308,7 @@ namespace LORBETIA
 
         private void ribbonCheckButtonInformation_GSMInformation_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 3)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.GSMInformation)
             {
                 ((BarCheckItem) e.Item).Checked = true;
             }
@@ -316,7 +316,7 @@ namespace LORBETIA
 
         private void ribbonCheckButtonOperation_SerialConfiguration_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 4)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.SerialConfiguration)
             {
                 ((BarCheckItem) e.Item).Checked = true;
             }
@@ -324,7 +324,7 @@ namespace LORBETIA
 
         private void ribbonCheckButtonOperation_ApnConfiguration_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 5)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.APNConfiguration)
             {
                 ((BarCheckItem) e.Item).Checked = true;
             }
@@ -332,7 +332,7 @@ namespace LORBETIA
 
         private void ribbonCheckButtonOperation_GatewayConfiguration_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 6)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.GatewayConfiguration)
             {
                 ((BarCheckItem) e.Item).Checked = true;
             }
@@ -340,7 +340,7 @@ namespace LORBETIA
 
         private void ribbonCheckButtonOperation_SecurityConfiguration_CheckedChanged(object sender, ItemClickEventArgs e)
         {
-            if (tabControlMain.SelectedTabPageIndex == 7)
+            if (tabControlMain.SelectedTabPageIndex == (int)EnumMainTabPages.SecurityConfiguration)
             {
                 ((BarCheckItem) e.Item).Checked = true;
             }

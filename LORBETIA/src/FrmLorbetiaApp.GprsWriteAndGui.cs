@@ -294,7 +294,7 @@ namespace LORBETIA
             this.ribbonButtonConnection_Read.Enabled = false;
             this.ribbonButtonConnection_Write.Enabled = false;
             this.SetConnectionStatusInStatusBar(false);
-            this.tabControlMain.SelectedTabPageIndex = 1;
+            this.tabControlMain.SelectedTabPageIndex = (int)EnumMainTabPages.Connection;
             this.tabControlConnection.SelectedTabPageIndex = 0;
             this.ribbonCheckButtonInformation_DeviceInformation.Checked = false;
             this.ribbonCheckButtonInformation_GSMInformation.Checked = false;
