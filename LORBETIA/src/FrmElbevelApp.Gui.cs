@@ -29,9 +29,9 @@ namespace LORBETIA
         {
             // The checks run in order and stop at the first failure, so every int.Parse below only
             // runs once its lookup is known to be non-null. Timeout type 1 needs an idle character
-            // count. Timeout type 2 needs a duration from 1000 to 10000 and a max packet byte
-            // count from 128 to 1460, both inclusive. These failures return false without showing
-            // any message.
+            // count. Timeout type 2 needs a whole-number duration from 1000 to 10000 and a max
+            // packet byte count from 128 to 1460, both inclusive. These failures return false
+            // without showing any message.
             if (lue_SerialConfiguration_BaudRate.EditValue == null
                 || lue_SerialConfiguration_DataBit.EditValue == null
                 || lue_SerialConfiguration_Parity.EditValue == null
@@ -40,9 +40,9 @@ namespace LORBETIA
                 || (int.Parse(lue_SerialConfiguration_TimeOutType.EditValue.ToString()) == 1 && lue_SerialConfiguration_IdleCharacterCount.EditValue == null)
                 || (int.Parse(lue_SerialConfiguration_TimeOutType.EditValue.ToString()) == 2 &&
                     (txt_SerialConfiguration_Duration.Text.Trim() == null || txt_SerialConfiguration_Duration.Text.Trim() == "" ||
-                     int.Parse(txt_SerialConfiguration_Duration.Text) < 1000 || int.Parse(txt_SerialConfiguration_Duration.Text) > 10000 ||
+                     !int.TryParse(txt_SerialConfiguration_Duration.Text, out int duration) || duration < 1000 || duration > 10000 ||
                       txt_SerialConfiguration_MaxPacketByteCount.Text.Trim() == null || txt_SerialConfiguration_MaxPacketByteCount.Text.Trim() == "" ||
-                     int.Parse(txt_SerialConfiguration_MaxPacketByteCount.Text) < 128 || int.Parse(txt_SerialConfiguration_MaxPacketByteCount.Text) > 1460))
+                     !int.TryParse(txt_SerialConfiguration_MaxPacketByteCount.Text, out int maxPacketLength) || maxPacketLength < 128 || maxPacketLength > 1460))
                  || txt_SerialConfiguration_MaxPacketByteCount == null)  
             {
                 return false;
@@ -61,7 +61,11 @@ namespace LORBETIA
                 _deviceConfigurationPackage._NewDeviceData.serial.parity = int.Parse(lue_SerialConfiguration_Parity.EditValue.ToString());
                 _deviceConfigurationPackage._NewDeviceData.serial.stopBits = int.Parse(lue_SerialConfiguration_StopBit.EditValue.ToString());
                 _deviceConfigurationPackage._NewDeviceData.serial.idletype = int.Parse(lue_SerialConfiguration_TimeOutType.EditValue.ToString());
-                _deviceConfigurationPackage._NewDeviceData.serial.serialIdleChar = int.Parse(lue_SerialConfiguration_IdleCharacterCount.EditValue.ToString());
+                // Timeout type 2 hides the idle count, so a count left empty keeps the one read.
+                if (lue_SerialConfiguration_IdleCharacterCount.EditValue != null)
+                {
+                    _deviceConfigurationPackage._NewDeviceData.serial.serialIdleChar = int.Parse(lue_SerialConfiguration_IdleCharacterCount.EditValue.ToString());
+                }
                 _deviceConfigurationPackage._NewDeviceData.serial.duration = int.Parse(txt_SerialConfiguration_Duration.Text);
                 _deviceConfigurationPackage._NewDeviceData.serial.maxPacketLength = int.Parse(txt_SerialConfiguration_MaxPacketByteCount.Text);
               
@@ -102,8 +106,8 @@ namespace LORBETIA
         private bool ValidateRunTimeConfiguration()
         {
             // The run-time rules are looser than the serial ones. Timeout type 1 needs an idle
-            // count, type 2 needs a non-blank duration, and the duration and packet size have no
-            // range checks.
+            // count, type 2 needs a whole-number duration, the packet size must be a whole number,
+            // and the duration and packet size have no range checks.
             if (lue_RunTimeConfiguration_BaudRate.EditValue == null
                 || lue_RunTimeConfiguration_DataBit.EditValue == null
                 || lue_RunTimeConfiguration_Parity.EditValue == null
@@ -111,8 +115,8 @@ namespace LORBETIA
                 || lue_RunTimeConfiguration_TimeOutType.EditValue == null
                 || (int.Parse(lue_RunTimeConfiguration_TimeOutType.EditValue.ToString()) == 1 && lue_RunTimeConfiguration_IdleCharacterCount.EditValue == null)
                 || (int.Parse(lue_RunTimeConfiguration_TimeOutType.EditValue.ToString()) == 2 &&
-                    (txt_RunTimeConfiguration_Duration.Text.Trim() == null || txt_RunTimeConfiguration_Duration.Text.Trim() == ""))
-                || txt_RunTimeConfiguration_MaxPacketByteCount == null)
+                    (txt_RunTimeConfiguration_Duration.Text.Trim() == null || txt_RunTimeConfiguration_Duration.Text.Trim() == "" || !int.TryParse(txt_RunTimeConfiguration_Duration.Text, out _)))
+                || txt_RunTimeConfiguration_MaxPacketByteCount == null || !int.TryParse(txt_RunTimeConfiguration_MaxPacketByteCount.Text, out _))
             {
                 return false;
             }
@@ -123,7 +127,10 @@ namespace LORBETIA
                 _deviceConfigurationPackage._NewDeviceRunTimeData.parity = int.Parse(lue_RunTimeConfiguration_Parity.EditValue.ToString());
                 _deviceConfigurationPackage._NewDeviceRunTimeData.stopBits = int.Parse(lue_RunTimeConfiguration_StopBit.EditValue.ToString());
                 _deviceConfigurationPackage._NewDeviceRunTimeData.idletype = int.Parse(lue_RunTimeConfiguration_TimeOutType.EditValue.ToString());
-                _deviceConfigurationPackage._NewDeviceRunTimeData.serialIdleChar = int.Parse(lue_RunTimeConfiguration_IdleCharacterCount.EditValue.ToString());
+                if (lue_RunTimeConfiguration_IdleCharacterCount.EditValue != null)
+                {
+                    _deviceConfigurationPackage._NewDeviceRunTimeData.serialIdleChar = int.Parse(lue_RunTimeConfiguration_IdleCharacterCount.EditValue.ToString());
+                }
                 _deviceConfigurationPackage._NewDeviceRunTimeData.duration = int.Parse(txt_RunTimeConfiguration_Duration.Text);
                 _deviceConfigurationPackage._NewDeviceRunTimeData.maxPacketLength = int.Parse(txt_RunTimeConfiguration_MaxPacketByteCount.Text);
 

@@ -257,12 +257,13 @@ namespace LORBETIA
                 }
 
                 // Date and time are joined with a space and parsed with the current culture,
-                // unlike the firmware version. This parse is outside the try, so a form it cannot
-                // read throws out of LoadData and the rest of the fields stay unfilled.
-                DateTime buildDateTime = DateTime.Parse(_deviceConfigurationPackage._DeviceInfo.production.buildDate + " " + _deviceConfigurationPackage._DeviceInfo.production.buildTime);
+                // unlike the firmware version. A form that culture cannot read leaves the build
+                // date and time empty, and the rest of the fields are still filled.
+                DateTime buildDateTime;
+                bool buildDateRead = DateTime.TryParse(_deviceConfigurationPackage._DeviceInfo.production.buildDate + " " + _deviceConfigurationPackage._DeviceInfo.production.buildTime, out buildDateTime);
                 txt_DeviceInformation_HardwareVersion.Text = _deviceConfigurationPackage._DeviceInfo.production.pcbVer;
-                txt_DeviceInformation_BuildDate.Text = string.Format("{0:yyyy-MM-dd}", buildDateTime);
-                txt_DeviceInformation_BuildTime.Text = string.Format("{0:HH:mm}", buildDateTime);
+                txt_DeviceInformation_BuildDate.Text = buildDateRead ? string.Format("{0:yyyy-MM-dd}", buildDateTime) : "";
+                txt_DeviceInformation_BuildTime.Text = buildDateRead ? string.Format("{0:HH:mm}", buildDateTime) : "";
                 txt_DeviceInformation_CompilerVersion.Text = _deviceConfigurationPackage._DeviceInfo.production.compilerVer;
 
                 txt_DeviceInformation_Latitude.Text = _deviceConfigurationPackage._DeviceInfo.location.latitude;

@@ -490,8 +490,8 @@ namespace LORBETIA
 			ShowWaitForm();
 
             Settings.Default.Connection_IPAddress = txt_Connection_IPAddress.Text;
-            // The connection password is saved to user settings together with the address and
-            // port.
+            // The connection password is saved to user settings, protected for the current user,
+            // together with the address and port.
             Settings.Default.Connection_Password = txt_Connection_Password.Text;
             Settings.Default.Connection_Port = txt_Connection_Port.Text;
             Settings.Default.Save();

@@ -189,6 +189,18 @@ namespace LORBETIA.Tests
                     Assert.Equal(c.keys.Select(L), boxes.Messages);
                     if (control is LookUpEdit restore) restore.EditValue = before; else control.Text = (string)before;
                 }
+                // "time" needs a whole-number duration; it keeps the idle count read when that is left empty.
+                Lookup(w, "lue_SerialConfiguration_TimeOutType").EditValue = 2;
+                // typed into the box's text field, which the box reads back only when it loses focus
+                Field<Control>(w, "txt_SerialConfiguration_Duration").Controls.OfType<TextBox>().Single().Text = "2,5";
+                boxes.Messages.Clear();
+                Click(w, "ribbonButtonConnection_Write");
+                Assert.Equal(new[] { L("MSG_ERR_ValidateSerialConfiguration") }, boxes.Messages);
+                Field<Control>(w, "txt_SerialConfiguration_Duration").Text = "2000";
+                Lookup(w, "lue_SerialConfiguration_IdleCharacterCount").EditValue = null;
+                Assert.True((bool)Call(w, "ValidateSerialConfiguration"));
+                Assert.Equal(new object[] { "time", 4, 2000 }, new object[] { w._deviceConfigurationPackage._NewDeviceData.serial.receiveCompleteType, w._deviceConfigurationPackage._NewDeviceData.serial.serialIdleChar, w._deviceConfigurationPackage._NewDeviceData.serial.duration });
+
                 Assert.Equal(2, Page(w));
                 Assert.DoesNotContain(device.Output, line => line.Contains("POST"));
 
@@ -238,6 +250,16 @@ namespace LORBETIA.Tests
                 Click(w, "btn_RunTimeConfiguration_Apply");
                 Assert.Equal(L("MSG_ERR_ValidateSerialConfiguration"), boxes.Messages.Last());
                 Assert.Equal(L("lbl_statusBarLabel_ConnectionStatus_Connected_Usb"), Status(w));
+
+                // "time" needs whole numbers, and keeps the idle count read when that is left empty.
+                Lookup(w, "lue_RunTimeConfiguration_TimeOutType").EditValue = 2;
+                Field<Control>(w, "txt_RunTimeConfiguration_MaxPacketByteCount").Text = "";
+                boxes.Messages.Clear();
+                Click(w, "btn_RunTimeConfiguration_Apply");
+                Assert.Equal(new[] { L("MSG_ERR_ValidateSerialConfiguration") }, boxes.Messages);
+                Field<Control>(w, "txt_RunTimeConfiguration_MaxPacketByteCount").Text = "512";
+                Assert.True((bool)Call(w, "ValidateRunTimeConfiguration"));
+                Assert.Equal(8, w._deviceConfigurationPackage._NewDeviceRunTimeData.serialIdleChar);
                 Close(w);
             }
         }

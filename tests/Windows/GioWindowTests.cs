@@ -61,6 +61,12 @@ namespace LORBETIA.Tests
                     new[] { "txt_DeviceInformation_DeviceName", "txt_DeviceInformation_SerialNumber", "txt_DeviceInformation_Latitude", "txt_DeviceInformation_Longitude", "txt_GsmInformation_GsmOperator", "txt_GsmInformation_IMEI", "txt_GsmInformation_GprsIp" }.Select(c => Text(w, c)));
                 Assert.Equal(L("lbl_statusBarLabel_ConnectionStatus_Connected_Usb"), Status(w));
 
+                // A build date the culture (en-US here) cannot read leaves only the build date and time empty.
+                w._deviceConfigurationPackage._DeviceInfo.production.buildDate = "15.03.2026";
+                Call(w, "LoadData");
+                Assert.Equal(new[] { "", "", "41.0082", "Turkcell", "pool.ntp.org" },
+                    new[] { "txt_DeviceInformation_BuildDate", "txt_DeviceInformation_BuildTime", "txt_DeviceInformation_Latitude", "txt_GsmInformation_GsmOperator", "txt_LogConfiguration_NtpAddress" }.Select(c => Text(w, c)));
+
                 Click(w, "ribbonCheckButtonOperation_LogConfiguration");
                 Click(w, "btn_LogConfiguration_ReadLogDates");
                 Assert.StartsWith(L("time_to_wait_for_action"), boxes.Messages.Single());

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -67,7 +68,7 @@ namespace LORBETIA.Tests
         public void EthernetConnectUnlocksReadsAndCountsDown_AWrongPasswordIsRefused()
         {
             using (var device = StandIn.Tcp("jalmedex"))
-            using (ProgramFolder.Started())
+            using (var folder = ProgramFolder.Started())
             using (var boxes = new MessageBoxes())
             {
                 FrmJalmedexApp w = Open();
@@ -91,6 +92,13 @@ namespace LORBETIA.Tests
                 Assert.Equal(1, Page(w));
                 Assert.Equal(BarItemVisibility.Never, countdown.Visibility);
                 Assert.Equal(L("lbl_statusBarLabel_ConnectionStatus_NotConnected"), Field<BarItem>(w, "lbl_statusBarLabel_ConnectionStatus").Caption);
+                Close(w);
+
+                // The password is saved, but not as plain text; after a restart the window shows it again.
+                Assert.DoesNotContain("jal1234", File.ReadAllText(folder.PathOf("Settings.ini")));
+                typeof(LORBETIA.Properties.Settings).GetField("_default", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+                w = Open();
+                Assert.Equal("jal1234", Text(w, "txt_Connection_Password"));
                 Close(w);
             }
         }

@@ -1,13 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Security.Cryptography;
 using System.Text;
 
 namespace LORBETIA.Properties
 {
     /// <summary>
     /// The connection values the device windows remember, kept as key=value lines in
-    /// Settings.ini beside UserSettings.ini. Every value is a string and "" by default.
+    /// Settings.ini beside UserSettings.ini. Every value is a string and "" by default. The
+    /// connection password is kept there protected for the current user (DPAPI), not as plain
+    /// text.
     /// </summary>
     public sealed class Settings
     {
@@ -39,7 +42,8 @@ namespace LORBETIA.Properties
                     int separator = singleLine.IndexOf('=');
                     if (separator > 0)
                     {
-                        _values[singleLine.Substring(0, separator)] = singleLine.Substring(separator + 1);
+                        string key = singleLine.Substring(0, separator);
+                        _values[key] = key == "Connection_Password" ? Unprotect(singleLine.Substring(separator + 1)) : singleLine.Substring(separator + 1);
                     }
                 }
             }
@@ -58,12 +62,33 @@ namespace LORBETIA.Properties
             return _values.TryGetValue(key, out value) && value != null ? value : "";
         }
 
+        private static string Protect(string value)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(value ?? ""), null, DataProtectionScope.CurrentUser));
+        }
+
+        /// <summary>
+        /// A value this user did not protect, such as a password left as plain text by an earlier
+        /// version, reads as "".
+        /// </summary>
+        private static string Unprotect(string value)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(value), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception ex) when (ex is FormatException || ex is CryptographicException)
+            {
+                return "";
+            }
+        }
+
         public void Save()
         {
             var fileLines = new List<string>();
             foreach (var pair in _values)
             {
-                fileLines.Add(pair.Key + "=" + pair.Value);
+                fileLines.Add(pair.Key + "=" + (pair.Key == "Connection_Password" ? Protect(pair.Value) : pair.Value));
             }
 
             File.WriteAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, _settingsFileName), fileLines, Encoding.UTF8);
